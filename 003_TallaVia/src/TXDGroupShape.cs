@@ -1,0 +1,9 @@
+namespace TallaVia
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("FC2174E3-00D9-4F53-A54B-154D26A7F69E"), CoClass(typeof(TXDGroupShapeClass))]
+    public interface TXDGroupShape : IXDGroupShape
+    {
+    }
+}
