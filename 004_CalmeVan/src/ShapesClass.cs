@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using TallaVia;
 namespace CalmeVan
 {
 	[ComImport, Guid("606F9C7E-04F6-11E1-962F-00FF8A2F9C5B"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]

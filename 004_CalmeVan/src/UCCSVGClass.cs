@@ -2,6 +2,7 @@ namespace CalmeVan {
     using System;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using TallaVia;
     
     
     /// <summary>
