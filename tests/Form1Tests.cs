@@ -78,26 +78,41 @@ public class Form1Tests : System.IDisposable
     [Theory]
     [InlineData("mnuOpen")]
     [InlineData("mnuSave")]
+    [InlineData("mnuOpenFromTemplate")]
+    [InlineData("mnuSavetoTemplate")]
     public void CancelledFileDialogPassesNothing(string item)
     {
         Assert.Empty(Ui.WithDialog(() => Ui.Item(form, item).PerformClick(), dialog => Button(dialog, "Cancel").PerformClick()));
     }
 
     [Theory]
-    [InlineData("mnuOpen", "Open", "OpenSVG(\"{0}\")")]
-    [InlineData("mnuSave", "Save", "SaveSvgToFile(\"{0}\")")]
-    public void ChosenFileReachesTheControl(string item, string button, string call)
+    [InlineData("mnuOpen", "Open", "SVG files", "OpenSVG(\"{0}\")")]
+    [InlineData("mnuSave", "Save", "SVG files", "SaveSvgToFile(\"{0}\")")]
+    [InlineData("mnuOpenFromTemplate", "Open", "Drawing files", "OpenDocument(\"{0}\") = 0")]
+    [InlineData("mnuSavetoTemplate", "Save", "Drawing files", "SaveDocument(\"{0}\") = 0")]
+    public void ChosenFileReachesTheControl(string item, string button, string fileType, string call)
     {
-        string path = Path.Combine(Path.GetTempPath(), "sharptest2-" + item + ".svg");
+        string path = Path.Combine(Path.GetTempPath(), "sharptest2-" + item + (item.EndsWith("Template") ? ".xdg" : ".svg"));
         File.Delete(path);
         if (button == "Open")
             File.WriteAllText(path, "<svg/>");
+        string shownType = null;
         string[] calls = Ui.WithDialog(() => Ui.Item(form, item).PerformClick(), dialog =>
         {
-            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ComboBox[] boxes = dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ToArray();
+            shownType = boxes.Single(c => c.DropDownStyle == ComboBoxStyle.DropDownList).Text;
+            boxes.Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
             Button(dialog, button).PerformClick();
         });
+        Assert.Equal(fileType, shownType);
         Assert.Equal(new[] { string.Format(call, path) }, calls);
+    }
+
+    [Fact]
+    public void ToolBarReachesTheControlAsShowToolBarWithFalse()
+    {
+        Assert.Equal(new[] { "ShowToolBar(False)" }, Click("toolBarToolStripMenuItem"));
+        Assert.Equal(new[] { "ShowToolBar(False)" }, Click("toolBarToolStripMenuItem"));
     }
 
     private static Button Button(Form dialog, string text)

@@ -678,6 +678,15 @@ namespace AxCalmeVan
             ocx.DoShowProtDlg();
         }
 
+        public virtual int SaveDocument(string lpszFileName)
+        {
+            if (ocx == null)
+            {
+                throw new AxHost.InvalidActiveXStateException("SaveDocument", AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            return ocx.SaveDocument(lpszFileName);
+        }
+
         public virtual int OpenDocument(string lpszFileName)
         {
             if (ocx == null)

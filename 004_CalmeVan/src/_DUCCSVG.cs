@@ -305,6 +305,10 @@ namespace CalmeVan
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void DoShowProtDlg();
 
+        [DispId(500)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SaveDocument([MarshalAs(UnmanagedType.LPWStr)] string lpszFileName);
+
         [DispId(501)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int OpenDocument([MarshalAs(UnmanagedType.LPWStr)] string lpszFileName);

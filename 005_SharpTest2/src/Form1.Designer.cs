@@ -61,6 +61,7 @@ namespace SharpTest2
             this.gridToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gridSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.shapeListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolBarToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.formatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEditSport = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuGroup = new System.Windows.Forms.ToolStripMenuItem();
@@ -318,7 +319,8 @@ namespace SharpTest2
             this.mnuZoom,
             this.gridToolStripMenuItem,
             this.gridSetupToolStripMenuItem,
-            this.shapeListToolStripMenuItem});
+            this.shapeListToolStripMenuItem,
+            this.toolBarToolStripMenuItem});
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Size = new System.Drawing.Size(47, 21);
             this.viewToolStripMenuItem.Text = "&View";
@@ -467,6 +469,13 @@ namespace SharpTest2
             this.shapeListToolStripMenuItem.Size = new System.Drawing.Size(175, 22);
             this.shapeListToolStripMenuItem.Text = "Shape &List";
             this.shapeListToolStripMenuItem.Click += new System.EventHandler(this.shapeListToolStripMenuItem_Click);
+            // 
+            // toolBarToolStripMenuItem
+            // 
+            this.toolBarToolStripMenuItem.Name = "toolBarToolStripMenuItem";
+            this.toolBarToolStripMenuItem.Size = new System.Drawing.Size(175, 22);
+            this.toolBarToolStripMenuItem.Text = "Tool &Bar";
+            this.toolBarToolStripMenuItem.Click += new System.EventHandler(this.toolBarToolStripMenuItem_Click);
             // 
             // formatToolStripMenuItem
             // 
@@ -969,6 +978,7 @@ namespace SharpTest2
         private System.Windows.Forms.ToolStripMenuItem gridToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem gridSetupToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem shapeListToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolBarToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem formatToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mnuEditSport;
         private System.Windows.Forms.ToolStripMenuItem mnuGroup;

@@ -54,7 +54,13 @@ namespace SharpTest2
 
         private void mnuOpenFromTemplate_Click(object sender, EventArgs e)
         {
-
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Drawing files|*.xdg|All Files|*.*";
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                string strFileName = openFileDialog.FileName;
+                axDraw.OpenDocument(strFileName);
+            }
         }
 
         private void mnuExit_Click(object sender, EventArgs e)
@@ -465,7 +471,13 @@ namespace SharpTest2
 
         private void mnuSavetoTemplate_Click(object sender, EventArgs e)
         {
-
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "Drawing files|*.xdg|All Files|*.*";
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                string strFileName = saveFileDialog.FileName;
+                axDraw.SaveDocument(strFileName);
+            }
         }
 
         private void mnuColorTheme_Click(object sender, EventArgs e)
