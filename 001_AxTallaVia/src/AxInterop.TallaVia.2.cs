@@ -2,6 +2,26 @@ namespace AxTallaVia {
     
     
     public partial class AxRENDALIX : System.Windows.Forms.AxHost {
+      private _DUCCPLCEvents_DoHitTestEventHandler dv;
+      private _DUCCPLCEvents_DoHitTestPortEventHandler dw;
+      private System.EventHandler dx;
+      private _DUCCPLCEvents_DoLButtonDownEventHandler dy;
+      private _DUCCPLCEvents_DoLButtonUpEventHandler dz;
+      private _DUCCPLCEvents_DoLButtonDblClkEventHandler ea;
+      private _DUCCPLCEvents_DoMouseMoveEventHandler eb;
+      private _DUCCPLCEvents_DoRButtonDblClkEventHandler ec;
+      private _DUCCPLCEvents_DoRButtonDownEventHandler ed;
+      private _DUCCPLCEvents_DoRButtonUpEventHandler ee;
+      private _DUCCPLCEvents_DoSizeEventHandler ef;
+      private _DUCCPLCEvents_DoContextMenuEventHandler eg;
+      private System.EventHandler eh;
+      private _DUCCPLCEvents_OnContextClickBackgroundEventHandler ei;
+      private _DUCCPLCEvents_OnContextClickLinkEventHandler ej;
+      private _DUCCPLCEvents_OnContextClickShapeEventHandler ek;
+      private _DUCCPLCEvents_DoInitShowLabelEventHandler el;
+      private _DUCCPLCEvents_DoubleClickOnShapeEventHandler em;
+      private _DUCCPLCEvents_OnClickOnShapeEventHandler en;
+
         
       /// <summary>
       /// Subscriptions to this event live in a single delegate field that is replaced, never

@@ -399,6 +399,13 @@ namespace AxTallaVia {
 			}
 		}
 		
+		private _DUCCPLCEvents_OnDblClickOnShapeEventHandler EVENT_ONDBLCLICKONSHAPE;
+
+		public event _DUCCPLCEvents_OnDblClickOnShapeEventHandler OnDblClickOnShape {
+			add { SubscribeHandler(ref EVENT_ONDBLCLICKONSHAPE, value); }
+			remove { UnsubscribeHandler(ref EVENT_ONDBLCLICKONSHAPE, value); }
+		}
+
 		/// <summary>
 		/// Each Raise method is internal, so only code in this assembly can fire it. When no
 		/// handler is attached the event field is null and the notification is dropped without
@@ -407,6 +414,13 @@ namespace AxTallaVia {
 		internal void RaiseOnOnDblClickOnShape(object sender, _DUCCPLCEvents_OnDblClickOnShapeEvent e) {
 			if (EVENT_ONDBLCLICKONSHAPE != null)
 				EVENT_ONDBLCLICKONSHAPE(sender, e);
+		}
+
+		private System.EventHandler EVENT_BEFOREWRITEDATA;
+
+		public event System.EventHandler BeforeWriteData {
+			add { SubscribeHandler(ref EVENT_BEFOREWRITEDATA, value); }
+			remove { UnsubscribeHandler(ref EVENT_BEFOREWRITEDATA, value); }
 		}
 
 		/// <summary>
@@ -419,9 +433,23 @@ namespace AxTallaVia {
 				EVENT_BEFOREWRITEDATA(sender, e);
 		}
 
+		private System.EventHandler EVENT_DOSELECTIONCHANGED;
+
+		public event System.EventHandler DoSelectionChanged {
+			add { SubscribeHandler(ref EVENT_DOSELECTIONCHANGED, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSELECTIONCHANGED, value); }
+		}
+
 		internal void RaiseOnDoSelectionChanged(object sender, EventArgs e) {
 			if (EVENT_DOSELECTIONCHANGED != null)
 				EVENT_DOSELECTIONCHANGED(sender, e);
+		}
+
+		private _DUCCPLCEvents_DoAfterEditTextEventHandler EVENT_DOAFTEREDITTEXT;
+
+		public event _DUCCPLCEvents_DoAfterEditTextEventHandler DoAfterEditText {
+			add { SubscribeHandler(ref EVENT_DOAFTEREDITTEXT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOAFTEREDITTEXT, value); }
 		}
 
 		internal void RaiseOnDoAfterEditText(object sender, _DUCCPLCEvents_DoAfterEditTextEvent e) {
@@ -429,9 +457,23 @@ namespace AxTallaVia {
 				EVENT_DOAFTEREDITTEXT(sender, e);
 		}
 
+		private _DUCCPLCEvents_DoAfterEditBoxChangedEventHandler EVENT_DOAFTEREDITBOXCHANGED;
+
+		public event _DUCCPLCEvents_DoAfterEditBoxChangedEventHandler DoAfterEditBoxChanged {
+			add { SubscribeHandler(ref EVENT_DOAFTEREDITBOXCHANGED, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOAFTEREDITBOXCHANGED, value); }
+		}
+
 		internal void RaiseOnDoAfterEditBoxChanged(object sender, _DUCCPLCEvents_DoAfterEditBoxChangedEvent e) {
 			if (EVENT_DOAFTEREDITBOXCHANGED != null)
 				EVENT_DOAFTEREDITBOXCHANGED(sender, e);
+		}
+
+		private _DUCCPLCEvents_DoAfterComboBoxChangedEventHandler EVENT_DOAFTERCOMBOBOXCHANGED;
+
+		public event _DUCCPLCEvents_DoAfterComboBoxChangedEventHandler DoAfterComboBoxChanged {
+			add { SubscribeHandler(ref EVENT_DOAFTERCOMBOBOXCHANGED, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOAFTERCOMBOBOXCHANGED, value); }
 		}
 
 		internal void RaiseOnDoAfterComboBoxChanged(object sender, _DUCCPLCEvents_DoAfterComboBoxChangedEvent e) {
@@ -439,9 +481,23 @@ namespace AxTallaVia {
 				EVENT_DOAFTERCOMBOBOXCHANGED(sender, e);
 		}
 
+		private _DUCCPLCEvents_DoBeforeLinkCreatedEventHandler EVENT_DOBEFORELINKCREATED;
+
+		public event _DUCCPLCEvents_DoBeforeLinkCreatedEventHandler DoBeforeLinkCreated {
+			add { SubscribeHandler(ref EVENT_DOBEFORELINKCREATED, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOBEFORELINKCREATED, value); }
+		}
+
 		internal void RaiseOnDoBeforeLinkCreated(object sender, _DUCCPLCEvents_DoBeforeLinkCreatedEvent e) {
 			if (EVENT_DOBEFORELINKCREATED != null)
 				EVENT_DOBEFORELINKCREATED(sender, e);
+		}
+
+		private _DUCCPLCEvents_DoStartLinkEventEventHandler EVENT_DOSTARTLINKEVENT;
+
+		public event _DUCCPLCEvents_DoStartLinkEventEventHandler DoStartLinkEvent {
+			add { SubscribeHandler(ref EVENT_DOSTARTLINKEVENT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSTARTLINKEVENT, value); }
 		}
 
 		internal void RaiseOnDoStartLinkEvent(object sender, _DUCCPLCEvents_DoStartLinkEventEvent e) {
@@ -449,9 +505,23 @@ namespace AxTallaVia {
 				EVENT_DOSTARTLINKEVENT(sender, e);
 		}
 
+		private System.EventHandler EVENT_AFTERMOVE;
+
+		public event System.EventHandler AfterMove {
+			add { SubscribeHandler(ref EVENT_AFTERMOVE, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVE, value); }
+		}
+
 		internal void RaiseOnAfterMove(object sender, EventArgs e) {
 			if (EVENT_AFTERMOVE != null)
 				EVENT_AFTERMOVE(sender, e);
+		}
+
+		private System.EventHandler EVENT_AFTERGROUP;
+
+		public event System.EventHandler AfterGroup {
+			add { SubscribeHandler(ref EVENT_AFTERGROUP, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERGROUP, value); }
 		}
 
 		internal void RaiseOnAfterGroup(object sender, EventArgs e) {
@@ -459,9 +529,23 @@ namespace AxTallaVia {
 				EVENT_AFTERGROUP(sender, e);
 		}
 
+		private System.EventHandler EVENT_AFTERUNGROUP;
+
+		public event System.EventHandler AfterUnGroup {
+			add { SubscribeHandler(ref EVENT_AFTERUNGROUP, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERUNGROUP, value); }
+		}
+
 		internal void RaiseOnAfterUnGroup(object sender, EventArgs e) {
 			if (EVENT_AFTERUNGROUP != null)
 				EVENT_AFTERUNGROUP(sender, e);
+		}
+
+		private System.EventHandler EVENT_AFTERSIZEPOINT;
+
+		public event System.EventHandler AfterSizePoint {
+			add { SubscribeHandler(ref EVENT_AFTERSIZEPOINT, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERSIZEPOINT, value); }
 		}
 
 		internal void RaiseOnAfterSizePoint(object sender, EventArgs e) {
@@ -469,9 +553,23 @@ namespace AxTallaVia {
 				EVENT_AFTERSIZEPOINT(sender, e);
 		}
 
+		private System.EventHandler EVENT_AFTERMOVELINKPOINT;
+
+		public event System.EventHandler AfterMoveLinkPoint {
+			add { SubscribeHandler(ref EVENT_AFTERMOVELINKPOINT, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVELINKPOINT, value); }
+		}
+
 		internal void RaiseOnAfterMoveLinkPoint(object sender, EventArgs e) {
 			if (EVENT_AFTERMOVELINKPOINT != null)
 				EVENT_AFTERMOVELINKPOINT(sender, e);
+		}
+
+		private System.EventHandler EVENT_AFTERMOVECENTERPOINT;
+
+		public event System.EventHandler AfterMoveCenterPoint {
+			add { SubscribeHandler(ref EVENT_AFTERMOVECENTERPOINT, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVECENTERPOINT, value); }
 		}
 
 		internal void RaiseOnAfterMoveCenterPoint(object sender, EventArgs e) {
@@ -479,9 +577,23 @@ namespace AxTallaVia {
 				EVENT_AFTERMOVECENTERPOINT(sender, e);
 		}
 
+		private System.EventHandler EVENT_AFTERMOVEANCHOR;
+
+		public event System.EventHandler AfterMoveAnchor {
+			add { SubscribeHandler(ref EVENT_AFTERMOVEANCHOR, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVEANCHOR, value); }
+		}
+
 		internal void RaiseOnAfterMoveAnchor(object sender, EventArgs e) {
 			if (EVENT_AFTERMOVEANCHOR != null)
 				EVENT_AFTERMOVEANCHOR(sender, e);
+		}
+
+		private System.EventHandler EVENT_AFTERMOVESECONDANCHOR;
+
+		public event System.EventHandler AfterMoveSecondAnchor {
+			add { SubscribeHandler(ref EVENT_AFTERMOVESECONDANCHOR, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVESECONDANCHOR, value); }
 		}
 
 		internal void RaiseOnAfterMoveSecondAnchor(object sender, EventArgs e) {
@@ -489,9 +601,23 @@ namespace AxTallaVia {
 				EVENT_AFTERMOVESECONDANCHOR(sender, e);
 		}
 
+		private System.EventHandler EVENT_AFTERMOVETHIRDANCHOR;
+
+		public event System.EventHandler AfterMoveThirdAnchor {
+			add { SubscribeHandler(ref EVENT_AFTERMOVETHIRDANCHOR, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVETHIRDANCHOR, value); }
+		}
+
 		internal void RaiseOnAfterMoveThirdAnchor(object sender, EventArgs e) {
 			if (EVENT_AFTERMOVETHIRDANCHOR != null)
 				EVENT_AFTERMOVETHIRDANCHOR(sender, e);
+		}
+
+		private System.EventHandler EVENT_AFTERMOVEFOURANCHOR;
+
+		public event System.EventHandler AfterMoveFourAnchor {
+			add { SubscribeHandler(ref EVENT_AFTERMOVEFOURANCHOR, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVEFOURANCHOR, value); }
 		}
 
 		internal void RaiseOnAfterMoveFourAnchor(object sender, EventArgs e) {
@@ -499,9 +625,23 @@ namespace AxTallaVia {
 				EVENT_AFTERMOVEFOURANCHOR(sender, e);
 		}
 
+		private System.EventHandler EVENT_AFTERMOVEFIVEANCHOR;
+
+		public event System.EventHandler AfterMoveFiveAnchor {
+			add { SubscribeHandler(ref EVENT_AFTERMOVEFIVEANCHOR, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERMOVEFIVEANCHOR, value); }
+		}
+
 		internal void RaiseOnAfterMoveFiveAnchor(object sender, EventArgs e) {
 			if (EVENT_AFTERMOVEFIVEANCHOR != null)
 				EVENT_AFTERMOVEFIVEANCHOR(sender, e);
+		}
+
+		private System.EventHandler EVENT_AFTERADDPOINT;
+
+		public event System.EventHandler AfterAddPoint {
+			add { SubscribeHandler(ref EVENT_AFTERADDPOINT, value); }
+			remove { UnsubscribeHandler(ref EVENT_AFTERADDPOINT, value); }
 		}
 
 		internal void RaiseOnAfterAddPoint(object sender, EventArgs e) {
@@ -510,28 +650,28 @@ namespace AxTallaVia {
 		}
 
 		internal void RaiseOnAfterDeletePoint(object sender, EventArgs e) {
-			if (EVENT_AFTERDELETEPOINT != null)
-				EVENT_AFTERDELETEPOINT(sender, e);
+			if (v != null)
+				v(sender, e);
 		}
 
 		internal void RaiseOnAfterRemoveShape(object sender, EventArgs e) {
-			if (EVENT_AFTERREMOVESHAPE != null)
-				EVENT_AFTERREMOVESHAPE(sender, e);
+			if (w != null)
+				w(sender, e);
 		}
 
 		internal void RaiseOnAfterResizeShape(object sender, EventArgs e) {
-			if (EVENT_AFTERRESIZESHAPE != null)
-				EVENT_AFTERRESIZESHAPE(sender, e);
+			if (z != null)
+				z(sender, e);
 		}
 
 		internal void RaiseOnAfterRotateShape(object sender, EventArgs e) {
-			if (EVENT_AFTERROTATESHAPE != null)
-				EVENT_AFTERROTATESHAPE(sender, e);
+			if (aa != null)
+				aa(sender, e);
 		}
 
 		internal void RaiseOnAfterAddShape(object sender, _DUCCPLCEvents_AfterAddShapeEvent e) {
-			if (EVENT_AFTERADDSHAPE != null)
-				EVENT_AFTERADDSHAPE(sender, e);
+			if (ab != null)
+				ab(sender, e);
 		}
 
 		/// <summary>
@@ -539,228 +679,228 @@ namespace AxTallaVia {
 		/// change an earlier handler made to it.
 		/// </summary>
 		internal void RaiseOnBeforeRemoveShape(object sender, _DUCCPLCEvents_BeforeRemoveShapeEvent e) {
-			if (EVENT_BEFOREREMOVESHAPE != null)
-				EVENT_BEFOREREMOVESHAPE(sender, e);
+			if (ac != null)
+				ac(sender, e);
 		}
 
 		internal void RaiseOnActionDone(object sender, _DUCCPLCEvents_ActionDoneEvent e) {
-			if (EVENT_ACTIONDONE != null)
-				EVENT_ACTIONDONE(sender, e);
+			if (ad != null)
+				ad(sender, e);
 		}
 
 		internal void RaiseOnBeforeDragShape(object sender, _DUCCPLCEvents_BeforeDragShapeEvent e) {
-			if (EVENT_BEFOREDRAGSHAPE != null)
-				EVENT_BEFOREDRAGSHAPE(sender, e);
+			if (ae != null)
+				ae(sender, e);
 		}
 
 		internal void RaiseOnBeforeShapeDrop(object sender, _DUCCPLCEvents_BeforeShapeDropEvent e) {
-			if (EVENT_BEFORESHAPEDROP != null)
-				EVENT_BEFORESHAPEDROP(sender, e);
+			if (af != null)
+				af(sender, e);
 		}
 
 		internal void RaiseOnBeforeDeleteShape(object sender, _DUCCPLCEvents_BeforeDeleteShapeEvent e) {
-			if (EVENT_BEFOREDELETESHAPE != null)
-				EVENT_BEFOREDELETESHAPE(sender, e);
+			if (ag != null)
+				ag(sender, e);
 		}
 
 		internal void RaiseOnBeforeChangeLinkPort(object sender, _DUCCPLCEvents_BeforeChangeLinkPortEvent e) {
-			if (EVENT_BEFORECHANGELINKPORT != null)
-				EVENT_BEFORECHANGELINKPORT(sender, e);
+			if (ah != null)
+				ah(sender, e);
 		}
 
 		internal void RaiseOnBeforeLinkAdded(object sender, _DUCCPLCEvents_BeforeLinkAddedEvent e) {
-			if (EVENT_BEFORELINKADDED != null)
-				EVENT_BEFORELINKADDED(sender, e);
+			if (ai != null)
+				ai(sender, e);
 		}
 
 		internal void RaiseOnBeforeDrawLink(object sender, _DUCCPLCEvents_BeforeDrawLinkEvent e) {
-			if (EVENT_BEFOREDRAWLINK != null)
-				EVENT_BEFOREDRAWLINK(sender, e);
+			if (aj != null)
+				aj(sender, e);
 		}
 
 		internal void RaiseOnBeforeLinkCreated(object sender, _DUCCPLCEvents_BeforeLinkCreatedEvent e) {
-			if (EVENT_BEFORELINKCREATED != null)
-				EVENT_BEFORELINKCREATED(sender, e);
+			if (ak != null)
+				ak(sender, e);
 		}
 
 		internal void RaiseOnAllowEditing(object sender, _DUCCPLCEvents_AllowEditingEvent e) {
-			if (EVENT_ALLOWEDITING != null)
-				EVENT_ALLOWEDITING(sender, e);
+			if (al != null)
+				al(sender, e);
 		}
 
 		internal void RaiseOnDocModified(object sender, EventArgs e) {
-			if (EVENT_DOCMODIFIED != null)
-				EVENT_DOCMODIFIED(sender, e);
+			if (am != null)
+				am(sender, e);
 		}
 
 		internal void RaiseOnAfterTextEnter(object sender, _DUCCPLCEvents_AfterTextEnterEvent e) {
-			if (EVENT_AFTERTEXTENTER != null)
-				EVENT_AFTERTEXTENTER(sender, e);
+			if (an != null)
+				an(sender, e);
 		}
 
 		internal void RaiseOnButtonClicked(object sender, _DUCCPLCEvents_ButtonClickedEvent e) {
-			if (EVENT_BUTTONCLICKED != null)
-				EVENT_BUTTONCLICKED(sender, e);
+			if (ao != null)
+				ao(sender, e);
 		}
 
 		internal void RaiseOnInitLinkShape(object sender, _DUCCPLCEvents_InitLinkShapeEvent e) {
-			if (EVENT_INITLINKSHAPE != null)
-				EVENT_INITLINKSHAPE(sender, e);
+			if (ap != null)
+				ap(sender, e);
 		}
 
 		internal void RaiseOnDoShowProtDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWPROTDLGEVENT != null)
-				EVENT_DOSHOWPROTDLGEVENT(sender, e);
+			if (aq != null)
+				aq(sender, e);
 		}
 
 		internal void RaiseOnBeforeDrawToImage(object sender, _DUCCPLCEvents_BeforeDrawToImageEvent e) {
-			if (EVENT_BEFOREDRAWTOIMAGE != null)
-				EVENT_BEFOREDRAWTOIMAGE(sender, e);
+			if (ar != null)
+				ar(sender, e);
 		}
 
 		internal void RaiseOnBeforeDoubleClickOnShape(object sender, _DUCCPLCEvents_BeforeDoubleClickOnShapeEvent e) {
-			if (EVENT_BEFOREDOUBLECLICKONSHAPE != null)
-				EVENT_BEFOREDOUBLECLICKONSHAPE(sender, e);
+			if (at != null)
+				at(sender, e);
 		}
 
 		internal void RaiseOnButtonClickDownEvent(object sender, _DUCCPLCEvents_ButtonClickDownEventEvent e) {
-			if (EVENT_BUTTONCLICKDOWNEVENT != null)
-				EVENT_BUTTONCLICKDOWNEVENT(sender, e);
+			if (au != null)
+				au(sender, e);
 		}
 
 		internal void RaiseOnRunTimeDoubleClickOnShape(object sender, _DUCCPLCEvents_RunTimeDoubleClickOnShapeEvent e) {
-			if (EVENT_RUNTIMEDOUBLECLICKONSHAPE != null)
-				EVENT_RUNTIMEDOUBLECLICKONSHAPE(sender, e);
+			if (av != null)
+				av(sender, e);
 		}
 
 		internal void RaiseOnRunTimeRButtonClickOnShape(object sender, _DUCCPLCEvents_RunTimeRButtonClickOnShapeEvent e) {
-			if (EVENT_RUNTIMERBUTTONCLICKONSHAPE != null)
-				EVENT_RUNTIMERBUTTONCLICKONSHAPE(sender, e);
+			if (aw != null)
+				aw(sender, e);
 		}
 
 		internal void RaiseOnProcessKeys(object sender, _DUCCPLCEvents_ProcessKeysEvent e) {
-			if (EVENT_PROCESSKEYS != null)
-				EVENT_PROCESSKEYS(sender, e);
+			if (ax != null)
+				ax(sender, e);
 		}
 
 		internal void RaiseOnOnActivateCanvas(object sender, _DUCCPLCEvents_OnActivateCanvasEvent e) {
-			if (EVENT_ONACTIVATECANVAS != null)
-				EVENT_ONACTIVATECANVAS(sender, e);
+			if (ay != null)
+				ay(sender, e);
 		}
 
 		internal void RaiseOnOnCanvasDraw(object sender, _DUCCPLCEvents_OnCanvasDrawEvent e) {
-			if (EVENT_ONCANVASDRAW != null)
-				EVENT_ONCANVASDRAW(sender, e);
+			if (az != null)
+				az(sender, e);
 		}
 
 		internal void RaiseOnDoStatusChange(object sender, _DUCCPLCEvents_DoStatusChangeEvent e) {
-			if (EVENT_DOSTATUSCHANGE != null)
-				EVENT_DOSTATUSCHANGE(sender, e);
+			if (ba != null)
+				ba(sender, e);
 		}
 
 		internal void RaiseOnDoCurrentValueChange(object sender, _DUCCPLCEvents_DoCurrentValueChangeEvent e) {
-			if (EVENT_DOCURRENTVALUECHANGE != null)
-				EVENT_DOCURRENTVALUECHANGE(sender, e);
+			if (bb != null)
+				bb(sender, e);
 		}
 
 		internal void RaiseOnGenHMIData(object sender, _DUCCPLCEvents_GenHMIDataEvent e) {
-			if (EVENT_GENHMIDATA != null)
-				EVENT_GENHMIDATA(sender, e);
+			if (bc != null)
+				bc(sender, e);
 		}
 
 		internal void RaiseOnDoInitialUpdate(object sender, EventArgs e) {
-			if (EVENT_DOINITIALUPDATE != null)
-				EVENT_DOINITIALUPDATE(sender, e);
+			if (bd != null)
+				bd(sender, e);
 		}
 
 		internal void RaiseOnDoSizeCanvas(object sender, _DUCCPLCEvents_DoSizeCanvasEvent e) {
-			if (EVENT_DOSIZECANVAS != null)
-				EVENT_DOSIZECANVAS(sender, e);
+			if (be != null)
+				be(sender, e);
 		}
 
 		internal void RaiseOnDoInitCreateShape(object sender, _DUCCPLCEvents_DoInitCreateShapeEvent e) {
-			if (EVENT_DOINITCREATESHAPE != null)
-				EVENT_DOINITCREATESHAPE(sender, e);
+			if (bf != null)
+				bf(sender, e);
 		}
 
 		internal void RaiseOnDoReadData(object sender, EventArgs e) {
-			if (EVENT_DOREADDATA != null)
-				EVENT_DOREADDATA(sender, e);
+			if (bg != null)
+				bg(sender, e);
 		}
 
 		internal void RaiseOnDoWriteData(object sender, _DUCCPLCEvents_DoWriteDataEvent e) {
-			if (EVENT_DOWRITEDATA != null)
-				EVENT_DOWRITEDATA(sender, e);
+			if (bh != null)
+				bh(sender, e);
 		}
 
 		internal void RaiseOnDoExport(object sender, EventArgs e) {
-			if (EVENT_DOEXPORT != null)
-				EVENT_DOEXPORT(sender, e);
+			if (bi != null)
+				bi(sender, e);
 		}
 
 		internal void RaiseOnDoUndo(object sender, EventArgs e) {
-			if (EVENT_DOUNDO != null)
-				EVENT_DOUNDO(sender, e);
+			if (bj != null)
+				bj(sender, e);
 		}
 
 		internal void RaiseOnDoRedo(object sender, EventArgs e) {
-			if (EVENT_DOREDO != null)
-				EVENT_DOREDO(sender, e);
+			if (bk != null)
+				bk(sender, e);
 		}
 
 		internal void RaiseOnDoCut(object sender, EventArgs e) {
-			if (EVENT_DOCUT != null)
-				EVENT_DOCUT(sender, e);
+			if (bl != null)
+				bl(sender, e);
 		}
 
 		internal void RaiseOnDoCopy(object sender, EventArgs e) {
-			if (EVENT_DOCOPY != null)
-				EVENT_DOCOPY(sender, e);
+			if (bm != null)
+				bm(sender, e);
 		}
 
 		internal void RaiseOnDoPaste(object sender, EventArgs e) {
-			if (EVENT_DOPASTE != null)
-				EVENT_DOPASTE(sender, e);
+			if (bn != null)
+				bn(sender, e);
 		}
 
 		internal void RaiseOnDoClear(object sender, EventArgs e) {
-			if (EVENT_DOCLEAR != null)
-				EVENT_DOCLEAR(sender, e);
+			if (bo != null)
+				bo(sender, e);
 		}
 
 		internal void RaiseOnDoClearAll(object sender, EventArgs e) {
-			if (EVENT_DOCLEARALL != null)
-				EVENT_DOCLEARALL(sender, e);
+			if (bp != null)
+				bp(sender, e);
 		}
 
 		internal void RaiseOnDoSelectAll(object sender, EventArgs e) {
-			if (EVENT_DOSELECTALL != null)
-				EVENT_DOSELECTALL(sender, e);
+			if (bq != null)
+				bq(sender, e);
 		}
 
 		internal void RaiseOnDoSetShowGrid(object sender, EventArgs e) {
-			if (EVENT_DOSETSHOWGRID != null)
-				EVENT_DOSETSHOWGRID(sender, e);
+			if (br != null)
+				br(sender, e);
 		}
 
 		internal void RaiseOnDoGridPropChange(object sender, EventArgs e) {
-			if (EVENT_DOGRIDPROPCHANGE != null)
-				EVENT_DOGRIDPROPCHANGE(sender, e);
+			if (bs != null)
+				bs(sender, e);
 		}
 
 		internal void RaiseOnDoSetDesignMode(object sender, EventArgs e) {
-			if (EVENT_DOSETDESIGNMODE != null)
-				EVENT_DOSETDESIGNMODE(sender, e);
+			if (bt != null)
+				bt(sender, e);
 		}
 
 		internal void RaiseOnDoSetSnapToGrid(object sender, EventArgs e) {
-			if (EVENT_DOSETSNAPTOGRID != null)
-				EVENT_DOSETSNAPTOGRID(sender, e);
+			if (bu != null)
+				bu(sender, e);
 		}
 
 		internal void RaiseOnDoSetGlueToHandle(object sender, EventArgs e) {
-			if (EVENT_DOSETGLUETOHANDLE != null)
-				EVENT_DOSETGLUETOHANDLE(sender, e);
+			if (bv != null)
+				bv(sender, e);
 		}
 
 		/// <summary>
@@ -768,8 +908,8 @@ namespace AxTallaVia {
 		/// class never raises it, so any such event comes from the control through the sink.
 		/// </summary>
 		internal void RaiseOnDoSetShowPort(object sender, EventArgs e) {
-			if (EVENT_DOSETSHOWPORT != null)
-				EVENT_DOSETSHOWPORT(sender, e);
+			if (bw != null)
+				bw(sender, e);
 		}
 
 		/// <summary>
@@ -777,48 +917,48 @@ namespace AxTallaVia {
 		/// or SetZoomPercent here raises nothing in this class itself.
 		/// </summary>
 		internal void RaiseOnDoZoomPercent(object sender, _DUCCPLCEvents_DoZoomPercentEvent e) {
-			if (EVENT_DOZOOMPERCENT != null)
-				EVENT_DOZOOMPERCENT(sender, e);
+			if (bx != null)
+				bx(sender, e);
 		}
 
 		internal void RaiseOnDoZoomIn(object sender, EventArgs e) {
-			if (EVENT_DOZOOMIN != null)
-				EVENT_DOZOOMIN(sender, e);
+			if (bz != null)
+				bz(sender, e);
 		}
 
 		internal void RaiseOnDoZoomOut(object sender, EventArgs e) {
-			if (EVENT_DOZOOMOUT != null)
-				EVENT_DOZOOMOUT(sender, e);
+			if (ca != null)
+				ca(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitPage(object sender, EventArgs e) {
-			if (EVENT_DOZOOMTOFITPAGE != null)
-				EVENT_DOZOOMTOFITPAGE(sender, e);
+			if (cb != null)
+				cb(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitPageHeight(object sender, EventArgs e) {
-			if (EVENT_DOZOOMTOFITPAGEHEIGHT != null)
-				EVENT_DOZOOMTOFITPAGEHEIGHT(sender, e);
+			if (cc != null)
+				cc(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitPageWidth(object sender, EventArgs e) {
-			if (EVENT_DOZOOMTOFITPAGEWIDTH != null)
-				EVENT_DOZOOMTOFITPAGEWIDTH(sender, e);
+			if (cd != null)
+				cd(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitSelect(object sender, EventArgs e) {
-			if (EVENT_DOZOOMTOFITSELECT != null)
-				EVENT_DOZOOMTOFITSELECT(sender, e);
+			if (ce != null)
+				ce(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToRect(object sender, _DUCCPLCEvents_DoZoomToRectEvent e) {
-			if (EVENT_DOZOOMTORECT != null)
-				EVENT_DOZOOMTORECT(sender, e);
+			if (cf != null)
+				cf(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToSelection(object sender, EventArgs e) {
-			if (EVENT_DOZOOMTOSELECTION != null)
-				EVENT_DOZOOMTOSELECTION(sender, e);
+			if (cg != null)
+				cg(sender, e);
 		}
 
 		/// <summary>
@@ -826,138 +966,138 @@ namespace AxTallaVia {
 		/// but are distinct events. Handlers see the control's report, not the wrapper's call.
 		/// </summary>
 		internal void RaiseOnDoShowHeaderAndFooterDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWHEADERANDFOOTERDLGEVENT != null)
-				EVENT_DOSHOWHEADERANDFOOTERDLGEVENT(sender, e);
+			if (ch != null)
+				ch(sender, e);
 		}
 
 		internal void RaiseOnDoShowTextDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWTEXTDLGEVENT != null)
-				EVENT_DOSHOWTEXTDLGEVENT(sender, e);
+			if (ci != null)
+				ci(sender, e);
 		}
 
 		internal void RaiseOnDoShowBulletsDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWBULLETSDLGEVENT != null)
-				EVENT_DOSHOWBULLETSDLGEVENT(sender, e);
+			if (cj != null)
+				cj(sender, e);
 		}
 
 		internal void RaiseOnDoShowLineDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWLINEDLGEVENT != null)
-				EVENT_DOSHOWLINEDLGEVENT(sender, e);
+			if (ck != null)
+				ck(sender, e);
 		}
 
 		internal void RaiseOnDoShowFillDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWFILLDLGEVENT != null)
-				EVENT_DOSHOWFILLDLGEVENT(sender, e);
+			if (cl != null)
+				cl(sender, e);
 		}
 
 		internal void RaiseOnDoShowShadowDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWSHADOWDLGEVENT != null)
-				EVENT_DOSHOWSHADOWDLGEVENT(sender, e);
+			if (cm != null)
+				cm(sender, e);
 		}
 
 		internal void RaiseOnDoShowEventDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWEVENTDLGEVENT != null)
-				EVENT_DOSHOWEVENTDLGEVENT(sender, e);
+			if (cn != null)
+				cn(sender, e);
 		}
 
 		internal void RaiseOnDoShowCustomDlgEvent(object sender, EventArgs e) {
-			if (EVENT_DOSHOWCUSTOMDLGEVENT != null)
-				EVENT_DOSHOWCUSTOMDLGEVENT(sender, e);
+			if (co != null)
+				co(sender, e);
 		}
 
 		internal void RaiseOnDoDrawSelectEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWSELECTEVENT != null)
-				EVENT_DODRAWSELECTEVENT(sender, e);
+			if (cp != null)
+				cp(sender, e);
 		}
 
 		internal void RaiseOnDoDrawLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWLINEEVENT != null)
-				EVENT_DODRAWLINEEVENT(sender, e);
+			if (cq != null)
+				cq(sender, e);
 		}
 
 		internal void RaiseOnDoDrawArrowLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWARROWLINEEVENT != null)
-				EVENT_DODRAWARROWLINEEVENT(sender, e);
+			if (cr != null)
+				cr(sender, e);
 		}
 
 		internal void RaiseOnDoDrawCrossLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWCROSSLINEEVENT != null)
-				EVENT_DODRAWCROSSLINEEVENT(sender, e);
+			if (cs != null)
+				cs(sender, e);
 		}
 
 		internal void RaiseOnDoDrawArrowBezierLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWARROWBEZIERLINEEVENT != null)
-				EVENT_DODRAWARROWBEZIERLINEEVENT(sender, e);
+			if (ct != null)
+				ct(sender, e);
 		}
 
 		internal void RaiseOnDoDrawDimLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWDIMLINEEVENT != null)
-				EVENT_DODRAWDIMLINEEVENT(sender, e);
+			if (cu != null)
+				cu(sender, e);
 		}
 
 		internal void RaiseOnDoDrawFreeLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWFREELINEEVENT != null)
-				EVENT_DODRAWFREELINEEVENT(sender, e);
+			if (cv != null)
+				cv(sender, e);
 		}
 
 		internal void RaiseOnDoDrawFreeCloseLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWFREECLOSELINEEVENT != null)
-				EVENT_DODRAWFREECLOSELINEEVENT(sender, e);
+			if (cw != null)
+				cw(sender, e);
 		}
 
 		internal void RaiseOnDoDrawPolyLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWPOLYLINEEVENT != null)
-				EVENT_DODRAWPOLYLINEEVENT(sender, e);
+			if (cz != null)
+				cz(sender, e);
 		}
 
 		internal void RaiseOnDoDrawPolygonEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWPOLYGONEVENT != null)
-				EVENT_DODRAWPOLYGONEVENT(sender, e);
+			if (da != null)
+				da(sender, e);
 		}
 
 		internal void RaiseOnDoDrawEllipseEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWELLIPSEEVENT != null)
-				EVENT_DODRAWELLIPSEEVENT(sender, e);
+			if (db != null)
+				db(sender, e);
 		}
 
 		internal void RaiseOnDoDrawRectangleEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWRECTANGLEEVENT != null)
-				EVENT_DODRAWRECTANGLEEVENT(sender, e);
+			if (dc != null)
+				dc(sender, e);
 		}
 
 		internal void RaiseOnDoDrawRoundRectEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWROUNDRECTEVENT != null)
-				EVENT_DODRAWROUNDRECTEVENT(sender, e);
+			if (dd != null)
+				dd(sender, e);
 		}
 
 		internal void RaiseOnDoDrawCloseBezierEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWCLOSEBEZIEREVENT != null)
-				EVENT_DODRAWCLOSEBEZIEREVENT(sender, e);
+			if (de != null)
+				de(sender, e);
 		}
 
 		internal void RaiseOnDoDrawBezierLineEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWBEZIERLINEEVENT != null)
-				EVENT_DODRAWBEZIERLINEEVENT(sender, e);
+			if (df != null)
+				df(sender, e);
 		}
 
 		internal void RaiseOnDoDrawStaticEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWSTATICEVENT != null)
-				EVENT_DODRAWSTATICEVENT(sender, e);
+			if (dg != null)
+				dg(sender, e);
 		}
 
 		internal void RaiseOnDoDrawButtonEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWBUTTONEVENT != null)
-				EVENT_DODRAWBUTTONEVENT(sender, e);
+			if (dh != null)
+				dh(sender, e);
 		}
 
 		internal void RaiseOnDoDrawImage(object sender, EventArgs e) {
-			if (EVENT_DODRAWIMAGE != null)
-				EVENT_DODRAWIMAGE(sender, e);
+			if (di != null)
+				di(sender, e);
 		}
 
 		internal void RaiseOnDoDrawPortEvent(object sender, EventArgs e) {
-			if (EVENT_DODRAWPORTEVENT != null)
-				EVENT_DODRAWPORTEVENT(sender, e);
+			if (dj != null)
+				dj(sender, e);
 		}
 	}
 }

@@ -2,6 +2,40 @@ namespace AxTallaVia
 {
 	public partial class AxRENDALIX : System.Windows.Forms.AxHost
 	{
+		private _DUCCPLCEvents_OnActivateCanvasEventHandler ay;
+		private _DUCCPLCEvents_OnCanvasDrawEventHandler az;
+		private _DUCCPLCEvents_DoStatusChangeEventHandler ba;
+		private _DUCCPLCEvents_DoCurrentValueChangeEventHandler bb;
+		private _DUCCPLCEvents_GenHMIDataEventHandler bc;
+		private System.EventHandler bd;
+		private _DUCCPLCEvents_DoSizeCanvasEventHandler be;
+		private _DUCCPLCEvents_DoInitCreateShapeEventHandler bf;
+		private System.EventHandler bg;
+		private _DUCCPLCEvents_DoWriteDataEventHandler bh;
+		private System.EventHandler bi;
+		private System.EventHandler bj;
+		private System.EventHandler bk;
+		private System.EventHandler bl;
+		private System.EventHandler bm;
+		private System.EventHandler bn;
+		private System.EventHandler bo;
+		private System.EventHandler bp;
+		private System.EventHandler bq;
+		private System.EventHandler br;
+		private System.EventHandler bs;
+		private System.EventHandler bt;
+		private System.EventHandler bu;
+		private System.EventHandler bv;
+		private System.EventHandler bw;
+		private _DUCCPLCEvents_DoZoomPercentEventHandler bx;
+		private System.EventHandler bz;
+		private System.EventHandler ca;
+		private System.EventHandler cb;
+		private System.EventHandler cc;
+		private System.EventHandler cd;
+		private System.EventHandler ce;
+		private _DUCCPLCEvents_DoZoomToRectEventHandler cf;
+
 		/// <summary>
 		/// Adds value to the delegate list in handlers without a lock. Delegates are immutable, so
 		/// Combine builds a new list and the field is swapped to it only if it still holds the list

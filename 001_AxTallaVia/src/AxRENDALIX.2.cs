@@ -6,6 +6,45 @@ namespace AxTallaVia {
     ///    Wrapper class for the TallaVia control
     /// </summary>
 public partial class AxRENDALIX : AxHost {
+        private System.EventHandler cg;
+        private System.EventHandler ch;
+        private System.EventHandler ci;
+        private System.EventHandler cj;
+        private System.EventHandler ck;
+        private System.EventHandler cl;
+        private System.EventHandler cm;
+        private System.EventHandler cn;
+        private System.EventHandler co;
+        private System.EventHandler cp;
+        private System.EventHandler cq;
+        private System.EventHandler cr;
+        private System.EventHandler cs;
+        private System.EventHandler ct;
+        private System.EventHandler cu;
+        private System.EventHandler cv;
+        private System.EventHandler cw;
+        private System.EventHandler cz;
+        private System.EventHandler da;
+        private System.EventHandler db;
+        private System.EventHandler dc;
+        private System.EventHandler dd;
+        private System.EventHandler de;
+        private System.EventHandler df;
+        private System.EventHandler dg;
+        private System.EventHandler dh;
+        private System.EventHandler di;
+        private System.EventHandler dj;
+        private System.EventHandler dk;
+        private System.EventHandler dl;
+        private System.EventHandler dm;
+        private System.EventHandler dn;
+        private System.EventHandler dp;
+        private System.EventHandler dq;
+        private _DUCCPLCEvents_RotateAngleEventHandler dr;
+        private System.EventHandler ds;
+        private System.EventHandler dt;
+        private System.EventHandler du;
+
         
         /// <summary>
         /// Each event here only forwards its handler to its own backing delegate field, and no two

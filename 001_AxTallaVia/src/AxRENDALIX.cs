@@ -5,6 +5,43 @@ namespace AxTallaVia
     /// </summary>
     public partial class AxRENDALIX : System.Windows.Forms.AxHost
     {
+        private TallaVia._DUCCPLC ocx;
+
+        private AxRENDALIXEventMulticaster eventMulticaster;
+
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+
+        public AxRENDALIX() : base("1a8c4cd0-42be-4182-adff-5723be85c526")
+        {
+        }
+
+        private System.EventHandler v;
+        private System.EventHandler w;
+        private System.EventHandler z;
+        private System.EventHandler aa;
+        private _DUCCPLCEvents_AfterAddShapeEventHandler ab;
+        private _DUCCPLCEvents_BeforeRemoveShapeEventHandler ac;
+        private _DUCCPLCEvents_ActionDoneEventHandler ad;
+        private _DUCCPLCEvents_BeforeDragShapeEventHandler ae;
+        private _DUCCPLCEvents_BeforeShapeDropEventHandler af;
+        private _DUCCPLCEvents_BeforeDeleteShapeEventHandler ag;
+        private _DUCCPLCEvents_BeforeChangeLinkPortEventHandler ah;
+        private _DUCCPLCEvents_BeforeLinkAddedEventHandler ai;
+        private _DUCCPLCEvents_BeforeDrawLinkEventHandler aj;
+        private _DUCCPLCEvents_BeforeLinkCreatedEventHandler ak;
+        private _DUCCPLCEvents_AllowEditingEventHandler al;
+        private System.EventHandler am;
+        private _DUCCPLCEvents_AfterTextEnterEventHandler an;
+        private _DUCCPLCEvents_ButtonClickedEventHandler ao;
+        private _DUCCPLCEvents_InitLinkShapeEventHandler ap;
+        private System.EventHandler aq;
+        private _DUCCPLCEvents_BeforeDrawToImageEventHandler ar;
+        private _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler at;
+        private _DUCCPLCEvents_ButtonClickDownEventEventHandler au;
+        private _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler av;
+        private _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler aw;
+        private _DUCCPLCEvents_ProcessKeysEventHandler ax;
+
 
 
         // 事件：AfterDeletePoint 
