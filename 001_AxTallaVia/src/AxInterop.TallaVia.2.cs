@@ -2,25 +2,25 @@ namespace AxTallaVia {
     
     
     public partial class AxRENDALIX : System.Windows.Forms.AxHost {
-      private _DUCCPLCEvents_DoHitTestEventHandler dv;
-      private _DUCCPLCEvents_DoHitTestPortEventHandler dw;
-      private System.EventHandler dx;
-      private _DUCCPLCEvents_DoLButtonDownEventHandler dy;
-      private _DUCCPLCEvents_DoLButtonUpEventHandler dz;
-      private _DUCCPLCEvents_DoLButtonDblClkEventHandler ea;
-      private _DUCCPLCEvents_DoMouseMoveEventHandler eb;
-      private _DUCCPLCEvents_DoRButtonDblClkEventHandler ec;
-      private _DUCCPLCEvents_DoRButtonDownEventHandler ed;
-      private _DUCCPLCEvents_DoRButtonUpEventHandler ee;
-      private _DUCCPLCEvents_DoSizeEventHandler ef;
-      private _DUCCPLCEvents_DoContextMenuEventHandler eg;
-      private System.EventHandler eh;
-      private _DUCCPLCEvents_OnContextClickBackgroundEventHandler ei;
-      private _DUCCPLCEvents_OnContextClickLinkEventHandler ej;
-      private _DUCCPLCEvents_OnContextClickShapeEventHandler ek;
-      private _DUCCPLCEvents_DoInitShowLabelEventHandler el;
-      private _DUCCPLCEvents_DoubleClickOnShapeEventHandler em;
-      private _DUCCPLCEvents_OnClickOnShapeEventHandler en;
+      private _DUCCPLCEvents_DoHitTestEventHandler EVENT_DOHITTEST;
+      private _DUCCPLCEvents_DoHitTestPortEventHandler EVENT_DOHITTESTPORT;
+      private System.EventHandler EVENT_DOONPREPAREDC;
+      private _DUCCPLCEvents_DoLButtonDownEventHandler EVENT_DOLBUTTONDOWN;
+      private _DUCCPLCEvents_DoLButtonUpEventHandler EVENT_DOLBUTTONUP;
+      private _DUCCPLCEvents_DoLButtonDblClkEventHandler EVENT_DOLBUTTONDBLCLK;
+      private _DUCCPLCEvents_DoMouseMoveEventHandler EVENT_DOMOUSEMOVE;
+      private _DUCCPLCEvents_DoRButtonDblClkEventHandler EVENT_DORBUTTONDBLCLK;
+      private _DUCCPLCEvents_DoRButtonDownEventHandler EVENT_DORBUTTONDOWN;
+      private _DUCCPLCEvents_DoRButtonUpEventHandler EVENT_DORBUTTONUP;
+      private _DUCCPLCEvents_DoSizeEventHandler EVENT_DOSIZE;
+      private _DUCCPLCEvents_DoContextMenuEventHandler EVENT_DOCONTEXTMENU;
+      private System.EventHandler EVENT_DODRAWTABLEEVENT;
+      private _DUCCPLCEvents_OnContextClickBackgroundEventHandler EVENT_ONCONTEXTCLICKBACKGROUND;
+      private _DUCCPLCEvents_OnContextClickLinkEventHandler EVENT_ONCONTEXTCLICKLINK;
+      private _DUCCPLCEvents_OnContextClickShapeEventHandler EVENT_ONCONTEXTCLICKSHAPE;
+      private _DUCCPLCEvents_DoInitShowLabelEventHandler EVENT_DOINITSHOWLABEL;
+      private _DUCCPLCEvents_DoubleClickOnShapeEventHandler EVENT_DOUBLECLICKONSHAPE;
+      private _DUCCPLCEvents_OnClickOnShapeEventHandler EVENT_ONCLICKONSHAPE;
 
         
       /// <summary>
@@ -32,7 +32,7 @@ namespace AxTallaVia {
             add {
                 // Snapshot the current list. It is null while nothing is subscribed, and
                 // Delegate.Combine treats null as an empty list.
-                _DUCCPLCEvents_DoHitTestEventHandler handler2, handler = this.dv;
+                _DUCCPLCEvents_DoHitTestEventHandler handler2, handler = this.EVENT_DOHITTEST;
                 do {
                     handler2 = handler;
                     // Combine returns a new delegate instead of changing the snapshot, so code
@@ -44,14 +44,14 @@ namespace AxTallaVia {
                     // retries against that newer value. Example: two threads both read list A, one
                     // stores A+x first, the other's exchange fails, so it rebuilds from A+x and
                     // stores A+x+y.
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestEventHandler>(ref this.dv, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestEventHandler>(ref this.EVENT_DOHITTEST, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
                 // Removal uses the same retry loop as add, so a stale snapshot can never overwrite
                 // a subscription added concurrently.
-                _DUCCPLCEvents_DoHitTestEventHandler handler2, handler = this.dv;
+                _DUCCPLCEvents_DoHitTestEventHandler handler2, handler = this.EVENT_DOHITTEST;
                 do {
                     handler2 = handler;
                     // Delegate.Remove drops only the last occurrence of value. Removing a handler
@@ -59,7 +59,7 @@ namespace AxTallaVia {
                     // succeeds, and the call is a no-op rather than an error. Removing the only
                     // handler leaves the field null.
                     _DUCCPLCEvents_DoHitTestEventHandler handler3 = (_DUCCPLCEvents_DoHitTestEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestEventHandler>(ref this.dv, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestEventHandler>(ref this.EVENT_DOHITTEST, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -71,20 +71,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoHitTestPortEventHandler DoHitTestPort { 
             add {
-                _DUCCPLCEvents_DoHitTestPortEventHandler handler2, handler = this.dw;
+                _DUCCPLCEvents_DoHitTestPortEventHandler handler2, handler = this.EVENT_DOHITTESTPORT;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoHitTestPortEventHandler handler3 = (_DUCCPLCEvents_DoHitTestPortEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestPortEventHandler>(ref this.dw, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestPortEventHandler>(ref this.EVENT_DOHITTESTPORT, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoHitTestPortEventHandler handler2, handler = this.dw;
+                _DUCCPLCEvents_DoHitTestPortEventHandler handler2, handler = this.EVENT_DOHITTESTPORT;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoHitTestPortEventHandler handler3 = (_DUCCPLCEvents_DoHitTestPortEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestPortEventHandler>(ref this.dw, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoHitTestPortEventHandler>(ref this.EVENT_DOHITTESTPORT, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -100,22 +100,22 @@ namespace AxTallaVia {
 	    add
 	    {
           System.EventHandler handler2;
-          System.EventHandler handler = dx;
+          System.EventHandler handler = EVENT_DOONPREPAREDC;
           do {
             handler2 = handler;
             System.EventHandler handler3 = ((System.EventHandler)(global::System.Delegate.Combine(handler2, value)));
-            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref dx, handler3, handler2);
+            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref EVENT_DOONPREPAREDC, handler3, handler2);
           } while ((handler != handler2));
         }
 	    remove
         {
           System.EventHandler handler2;
-          System.EventHandler handler = dx;
+          System.EventHandler handler = EVENT_DOONPREPAREDC;
           do 
           {
             handler2 = handler;
             System.EventHandler  handler3 = ((System.EventHandler)(global::System.Delegate.Remove(handler2, value)));
-            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref dx, handler3, handler2);
+            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref EVENT_DOONPREPAREDC, handler3, handler2);
           } while ((handler != handler2));
         }
 	  }
@@ -125,20 +125,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoLButtonDownEventHandler DoLButtonDown { 
             add {
-                _DUCCPLCEvents_DoLButtonDownEventHandler handler2, handler = this.dy;
+                _DUCCPLCEvents_DoLButtonDownEventHandler handler2, handler = this.EVENT_DOLBUTTONDOWN;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoLButtonDownEventHandler handler3 = (_DUCCPLCEvents_DoLButtonDownEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDownEventHandler>(ref this.dy, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDownEventHandler>(ref this.EVENT_DOLBUTTONDOWN, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoLButtonDownEventHandler handler2, handler = this.dy;
+                _DUCCPLCEvents_DoLButtonDownEventHandler handler2, handler = this.EVENT_DOLBUTTONDOWN;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoLButtonDownEventHandler handler3 = (_DUCCPLCEvents_DoLButtonDownEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDownEventHandler>(ref this.dy, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDownEventHandler>(ref this.EVENT_DOLBUTTONDOWN, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -150,20 +150,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoLButtonUpEventHandler DoLButtonUp { 
             add {
-                _DUCCPLCEvents_DoLButtonUpEventHandler handler2, handler = this.dz;
+                _DUCCPLCEvents_DoLButtonUpEventHandler handler2, handler = this.EVENT_DOLBUTTONUP;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoLButtonUpEventHandler handler3 = (_DUCCPLCEvents_DoLButtonUpEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonUpEventHandler>(ref this.dz, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonUpEventHandler>(ref this.EVENT_DOLBUTTONUP, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoLButtonUpEventHandler handler2, handler = this.dz;
+                _DUCCPLCEvents_DoLButtonUpEventHandler handler2, handler = this.EVENT_DOLBUTTONUP;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoLButtonUpEventHandler handler3 = (_DUCCPLCEvents_DoLButtonUpEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonUpEventHandler>(ref this.dz, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonUpEventHandler>(ref this.EVENT_DOLBUTTONUP, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -174,20 +174,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoLButtonDblClkEventHandler DoLButtonDblClk { 
             add {
-                _DUCCPLCEvents_DoLButtonDblClkEventHandler handler2, handler = this.ea;
+                _DUCCPLCEvents_DoLButtonDblClkEventHandler handler2, handler = this.EVENT_DOLBUTTONDBLCLK;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCPLCEvents_DoLButtonDblClkEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDblClkEventHandler>(ref this.ea, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDblClkEventHandler>(ref this.EVENT_DOLBUTTONDBLCLK, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoLButtonDblClkEventHandler handler2, handler = this.ea;
+                _DUCCPLCEvents_DoLButtonDblClkEventHandler handler2, handler = this.EVENT_DOLBUTTONDBLCLK;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoLButtonDblClkEventHandler handler3 = (_DUCCPLCEvents_DoLButtonDblClkEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDblClkEventHandler>(ref this.ea, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoLButtonDblClkEventHandler>(ref this.EVENT_DOLBUTTONDBLCLK, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -199,20 +199,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoMouseMoveEventHandler DoMouseMove { 
             add {
-                _DUCCPLCEvents_DoMouseMoveEventHandler handler2, handler = this.eb;
+                _DUCCPLCEvents_DoMouseMoveEventHandler handler2, handler = this.EVENT_DOMOUSEMOVE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoMouseMoveEventHandler handler3 = (_DUCCPLCEvents_DoMouseMoveEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoMouseMoveEventHandler>(ref this.eb, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoMouseMoveEventHandler>(ref this.EVENT_DOMOUSEMOVE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoMouseMoveEventHandler handler2, handler = this.eb;
+                _DUCCPLCEvents_DoMouseMoveEventHandler handler2, handler = this.EVENT_DOMOUSEMOVE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoMouseMoveEventHandler handler3 = (_DUCCPLCEvents_DoMouseMoveEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoMouseMoveEventHandler>(ref this.eb, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoMouseMoveEventHandler>(ref this.EVENT_DOMOUSEMOVE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -223,20 +223,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoRButtonDblClkEventHandler DoRButtonDblClk { 
             add {
-                _DUCCPLCEvents_DoRButtonDblClkEventHandler handler2, handler = this.ec;
+                _DUCCPLCEvents_DoRButtonDblClkEventHandler handler2, handler = this.EVENT_DORBUTTONDBLCLK;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCPLCEvents_DoRButtonDblClkEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDblClkEventHandler>(ref this.ec, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDblClkEventHandler>(ref this.EVENT_DORBUTTONDBLCLK, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoRButtonDblClkEventHandler handler2, handler = this.ec;
+                _DUCCPLCEvents_DoRButtonDblClkEventHandler handler2, handler = this.EVENT_DORBUTTONDBLCLK;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoRButtonDblClkEventHandler handler3 = (_DUCCPLCEvents_DoRButtonDblClkEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDblClkEventHandler>(ref this.ec, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDblClkEventHandler>(ref this.EVENT_DORBUTTONDBLCLK, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -247,20 +247,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoRButtonDownEventHandler DoRButtonDown { 
             add {
-                _DUCCPLCEvents_DoRButtonDownEventHandler handler2, handler = this.ed;
+                _DUCCPLCEvents_DoRButtonDownEventHandler handler2, handler = this.EVENT_DORBUTTONDOWN;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoRButtonDownEventHandler handler3 = (_DUCCPLCEvents_DoRButtonDownEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDownEventHandler>(ref this.ed, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDownEventHandler>(ref this.EVENT_DORBUTTONDOWN, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoRButtonDownEventHandler handler2, handler = this.ed;
+                _DUCCPLCEvents_DoRButtonDownEventHandler handler2, handler = this.EVENT_DORBUTTONDOWN;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoRButtonDownEventHandler handler3 = (_DUCCPLCEvents_DoRButtonDownEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDownEventHandler>(ref this.ed, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonDownEventHandler>(ref this.EVENT_DORBUTTONDOWN, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -271,20 +271,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoRButtonUpEventHandler DoRButtonUp { 
             add {
-                _DUCCPLCEvents_DoRButtonUpEventHandler handler2, handler = this.ee;
+                _DUCCPLCEvents_DoRButtonUpEventHandler handler2, handler = this.EVENT_DORBUTTONUP;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoRButtonUpEventHandler handler3 = (_DUCCPLCEvents_DoRButtonUpEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonUpEventHandler>(ref this.ee, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonUpEventHandler>(ref this.EVENT_DORBUTTONUP, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoRButtonUpEventHandler handler2, handler = this.ee;
+                _DUCCPLCEvents_DoRButtonUpEventHandler handler2, handler = this.EVENT_DORBUTTONUP;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoRButtonUpEventHandler handler3 = (_DUCCPLCEvents_DoRButtonUpEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonUpEventHandler>(ref this.ee, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoRButtonUpEventHandler>(ref this.EVENT_DORBUTTONUP, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -295,20 +295,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoSizeEventHandler DoSize { 
             add {
-                _DUCCPLCEvents_DoSizeEventHandler handler2, handler = this.ef;
+                _DUCCPLCEvents_DoSizeEventHandler handler2, handler = this.EVENT_DOSIZE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoSizeEventHandler handler3 = (_DUCCPLCEvents_DoSizeEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoSizeEventHandler>(ref this.ef, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoSizeEventHandler>(ref this.EVENT_DOSIZE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoSizeEventHandler handler2, handler = this.ef;
+                _DUCCPLCEvents_DoSizeEventHandler handler2, handler = this.EVENT_DOSIZE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoSizeEventHandler handler3 = (_DUCCPLCEvents_DoSizeEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoSizeEventHandler>(ref this.ef, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoSizeEventHandler>(ref this.EVENT_DOSIZE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -320,20 +320,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_DoContextMenuEventHandler DoContextMenu { 
             add {
-                _DUCCPLCEvents_DoContextMenuEventHandler handler2, handler = this.eg;
+                _DUCCPLCEvents_DoContextMenuEventHandler handler2, handler = this.EVENT_DOCONTEXTMENU;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoContextMenuEventHandler handler3 = (_DUCCPLCEvents_DoContextMenuEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoContextMenuEventHandler>(ref this.eg, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoContextMenuEventHandler>(ref this.EVENT_DOCONTEXTMENU, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoContextMenuEventHandler handler2, handler = this.eg;
+                _DUCCPLCEvents_DoContextMenuEventHandler handler2, handler = this.EVENT_DOCONTEXTMENU;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoContextMenuEventHandler handler3 = (_DUCCPLCEvents_DoContextMenuEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoContextMenuEventHandler>(ref this.eg, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoContextMenuEventHandler>(ref this.EVENT_DOCONTEXTMENU, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -350,23 +350,23 @@ namespace AxTallaVia {
 	    add
 	    {
           System.EventHandler  handler2;
-          System.EventHandler handler = eh;
+          System.EventHandler handler = EVENT_DODRAWTABLEEVENT;
           do
           {
             handler2 = handler;
             System.EventHandler handler3 = ((System.EventHandler)(global::System.Delegate.Combine(handler2, value)));
-            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref eh, handler3, handler2);
+            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref EVENT_DODRAWTABLEEVENT, handler3, handler2);
           } while ((handler != handler2));
         }
 	    remove
 	    {
           System.EventHandler handler2;
-          System.EventHandler handler = eh;
+          System.EventHandler handler = EVENT_DODRAWTABLEEVENT;
           do 
           {
             handler2 = handler;
             System.EventHandler handler3 = ((System.EventHandler)(global::System.Delegate.Remove(handler2, value)));
-            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref eh, handler3, handler2);
+            handler = global::System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref EVENT_DODRAWTABLEEVENT, handler3, handler2);
           } while ((handler != handler2));
         }
 	  }
@@ -376,20 +376,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_OnContextClickBackgroundEventHandler OnContextClickBackground { 
             add {
-                _DUCCPLCEvents_OnContextClickBackgroundEventHandler handler2, handler = this.ei;
+                _DUCCPLCEvents_OnContextClickBackgroundEventHandler handler2, handler = this.EVENT_ONCONTEXTCLICKBACKGROUND;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCPLCEvents_OnContextClickBackgroundEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickBackgroundEventHandler>(ref this.ei, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickBackgroundEventHandler>(ref this.EVENT_ONCONTEXTCLICKBACKGROUND, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_OnContextClickBackgroundEventHandler handler2, handler = this.ei;
+                _DUCCPLCEvents_OnContextClickBackgroundEventHandler handler2, handler = this.EVENT_ONCONTEXTCLICKBACKGROUND;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnContextClickBackgroundEventHandler handler3 = (_DUCCPLCEvents_OnContextClickBackgroundEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickBackgroundEventHandler>(ref this.ei, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickBackgroundEventHandler>(ref this.EVENT_ONCONTEXTCLICKBACKGROUND, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -400,20 +400,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_OnContextClickLinkEventHandler OnContextClickLink { 
             add {
-                _DUCCPLCEvents_OnContextClickLinkEventHandler handler2, handler = this.ej;
+                _DUCCPLCEvents_OnContextClickLinkEventHandler handler2, handler = this.EVENT_ONCONTEXTCLICKLINK;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnContextClickLinkEventHandler handler3 = (_DUCCPLCEvents_OnContextClickLinkEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickLinkEventHandler>(ref this.ej, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickLinkEventHandler>(ref this.EVENT_ONCONTEXTCLICKLINK, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_OnContextClickLinkEventHandler handler2, handler = this.ej;
+                _DUCCPLCEvents_OnContextClickLinkEventHandler handler2, handler = this.EVENT_ONCONTEXTCLICKLINK;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnContextClickLinkEventHandler handler3 = (_DUCCPLCEvents_OnContextClickLinkEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickLinkEventHandler>(ref this.ej, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickLinkEventHandler>(ref this.EVENT_ONCONTEXTCLICKLINK, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -424,20 +424,20 @@ namespace AxTallaVia {
       /// </summary>
       public event _DUCCPLCEvents_OnContextClickShapeEventHandler OnContextClickShape { 
             add {
-                _DUCCPLCEvents_OnContextClickShapeEventHandler handler2, handler = this.ek;
+                _DUCCPLCEvents_OnContextClickShapeEventHandler handler2, handler = this.EVENT_ONCONTEXTCLICKSHAPE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnContextClickShapeEventHandler handler3 = (_DUCCPLCEvents_OnContextClickShapeEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickShapeEventHandler>(ref this.ek, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickShapeEventHandler>(ref this.EVENT_ONCONTEXTCLICKSHAPE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_OnContextClickShapeEventHandler handler2, handler = this.ek;
+                _DUCCPLCEvents_OnContextClickShapeEventHandler handler2, handler = this.EVENT_ONCONTEXTCLICKSHAPE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnContextClickShapeEventHandler handler3 = (_DUCCPLCEvents_OnContextClickShapeEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickShapeEventHandler>(ref this.ek, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnContextClickShapeEventHandler>(ref this.EVENT_ONCONTEXTCLICKSHAPE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -448,20 +448,20 @@ namespace AxTallaVia {
         /// </summary>
         public event _DUCCPLCEvents_DoInitShowLabelEventHandler DoInitShowLabel { 
             add {
-                _DUCCPLCEvents_DoInitShowLabelEventHandler handler2, handler = this.el;
+                _DUCCPLCEvents_DoInitShowLabelEventHandler handler2, handler = this.EVENT_DOINITSHOWLABEL;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoInitShowLabelEventHandler handler3 = (_DUCCPLCEvents_DoInitShowLabelEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoInitShowLabelEventHandler>(ref this.el, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoInitShowLabelEventHandler>(ref this.EVENT_DOINITSHOWLABEL, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoInitShowLabelEventHandler handler2, handler = this.el;
+                _DUCCPLCEvents_DoInitShowLabelEventHandler handler2, handler = this.EVENT_DOINITSHOWLABEL;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoInitShowLabelEventHandler handler3 = (_DUCCPLCEvents_DoInitShowLabelEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoInitShowLabelEventHandler>(ref this.el, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoInitShowLabelEventHandler>(ref this.EVENT_DOINITSHOWLABEL, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -473,20 +473,20 @@ namespace AxTallaVia {
         /// </summary>
         public event _DUCCPLCEvents_DoubleClickOnShapeEventHandler DoubleClickOnShape { 
             add {
-                _DUCCPLCEvents_DoubleClickOnShapeEventHandler handler2, handler = this.em;
+                _DUCCPLCEvents_DoubleClickOnShapeEventHandler handler2, handler = this.EVENT_DOUBLECLICKONSHAPE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_DoubleClickOnShapeEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoubleClickOnShapeEventHandler>(ref this.em, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoubleClickOnShapeEventHandler>(ref this.EVENT_DOUBLECLICKONSHAPE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_DoubleClickOnShapeEventHandler handler2, handler = this.em;
+                _DUCCPLCEvents_DoubleClickOnShapeEventHandler handler2, handler = this.EVENT_DOUBLECLICKONSHAPE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_DoubleClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_DoubleClickOnShapeEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoubleClickOnShapeEventHandler>(ref this.em, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_DoubleClickOnShapeEventHandler>(ref this.EVENT_DOUBLECLICKONSHAPE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
@@ -497,20 +497,20 @@ namespace AxTallaVia {
         /// </summary>
         public event _DUCCPLCEvents_OnClickOnShapeEventHandler OnClickOnShape { 
             add {
-                _DUCCPLCEvents_OnClickOnShapeEventHandler handler2, handler = this.en;
+                _DUCCPLCEvents_OnClickOnShapeEventHandler handler2, handler = this.EVENT_ONCLICKONSHAPE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_OnClickOnShapeEventHandler)global::System.Delegate.Combine(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnClickOnShapeEventHandler>(ref this.en, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnClickOnShapeEventHandler>(ref this.EVENT_ONCLICKONSHAPE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }
             remove {
-                _DUCCPLCEvents_OnClickOnShapeEventHandler handler2, handler = this.en;
+                _DUCCPLCEvents_OnClickOnShapeEventHandler handler2, handler = this.EVENT_ONCLICKONSHAPE;
                 do {
                     handler2 = handler;
                     _DUCCPLCEvents_OnClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_OnClickOnShapeEventHandler)global::System.Delegate.Remove(handler2, value);
-                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnClickOnShapeEventHandler>(ref this.en, handler3, handler2);
+                    handler = global::System.Threading.Interlocked.CompareExchange<_DUCCPLCEvents_OnClickOnShapeEventHandler>(ref this.EVENT_ONCLICKONSHAPE, handler3, handler2);
                 } 
                 while ((handler != handler2));
             }

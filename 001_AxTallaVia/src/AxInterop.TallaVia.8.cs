@@ -650,28 +650,28 @@ namespace AxTallaVia {
 		}
 
 		internal void RaiseOnAfterDeletePoint(object sender, EventArgs e) {
-			if (v != null)
-				v(sender, e);
+			if (EVENT_AFTERDELETEPOINT != null)
+				EVENT_AFTERDELETEPOINT(sender, e);
 		}
 
 		internal void RaiseOnAfterRemoveShape(object sender, EventArgs e) {
-			if (w != null)
-				w(sender, e);
+			if (EVENT_AFTERREMOVESHAPE != null)
+				EVENT_AFTERREMOVESHAPE(sender, e);
 		}
 
 		internal void RaiseOnAfterResizeShape(object sender, EventArgs e) {
-			if (z != null)
-				z(sender, e);
+			if (EVENT_AFTERRESIZESHAPE != null)
+				EVENT_AFTERRESIZESHAPE(sender, e);
 		}
 
 		internal void RaiseOnAfterRotateShape(object sender, EventArgs e) {
-			if (aa != null)
-				aa(sender, e);
+			if (EVENT_AFTERROTATESHAPE != null)
+				EVENT_AFTERROTATESHAPE(sender, e);
 		}
 
 		internal void RaiseOnAfterAddShape(object sender, _DUCCPLCEvents_AfterAddShapeEvent e) {
-			if (ab != null)
-				ab(sender, e);
+			if (EVENT_AFTERADDSHAPE != null)
+				EVENT_AFTERADDSHAPE(sender, e);
 		}
 
 		/// <summary>
@@ -679,228 +679,228 @@ namespace AxTallaVia {
 		/// change an earlier handler made to it.
 		/// </summary>
 		internal void RaiseOnBeforeRemoveShape(object sender, _DUCCPLCEvents_BeforeRemoveShapeEvent e) {
-			if (ac != null)
-				ac(sender, e);
+			if (EVENT_BEFOREREMOVESHAPE != null)
+				EVENT_BEFOREREMOVESHAPE(sender, e);
 		}
 
 		internal void RaiseOnActionDone(object sender, _DUCCPLCEvents_ActionDoneEvent e) {
-			if (ad != null)
-				ad(sender, e);
+			if (EVENT_ACTIONDONE != null)
+				EVENT_ACTIONDONE(sender, e);
 		}
 
 		internal void RaiseOnBeforeDragShape(object sender, _DUCCPLCEvents_BeforeDragShapeEvent e) {
-			if (ae != null)
-				ae(sender, e);
+			if (EVENT_BEFOREDRAGSHAPE != null)
+				EVENT_BEFOREDRAGSHAPE(sender, e);
 		}
 
 		internal void RaiseOnBeforeShapeDrop(object sender, _DUCCPLCEvents_BeforeShapeDropEvent e) {
-			if (af != null)
-				af(sender, e);
+			if (EVENT_BEFORESHAPEDROP != null)
+				EVENT_BEFORESHAPEDROP(sender, e);
 		}
 
 		internal void RaiseOnBeforeDeleteShape(object sender, _DUCCPLCEvents_BeforeDeleteShapeEvent e) {
-			if (ag != null)
-				ag(sender, e);
+			if (EVENT_BEFOREDELETESHAPE != null)
+				EVENT_BEFOREDELETESHAPE(sender, e);
 		}
 
 		internal void RaiseOnBeforeChangeLinkPort(object sender, _DUCCPLCEvents_BeforeChangeLinkPortEvent e) {
-			if (ah != null)
-				ah(sender, e);
+			if (EVENT_BEFORECHANGELINKPORT != null)
+				EVENT_BEFORECHANGELINKPORT(sender, e);
 		}
 
 		internal void RaiseOnBeforeLinkAdded(object sender, _DUCCPLCEvents_BeforeLinkAddedEvent e) {
-			if (ai != null)
-				ai(sender, e);
+			if (EVENT_BEFORELINKADDED != null)
+				EVENT_BEFORELINKADDED(sender, e);
 		}
 
 		internal void RaiseOnBeforeDrawLink(object sender, _DUCCPLCEvents_BeforeDrawLinkEvent e) {
-			if (aj != null)
-				aj(sender, e);
+			if (EVENT_BEFOREDRAWLINK != null)
+				EVENT_BEFOREDRAWLINK(sender, e);
 		}
 
 		internal void RaiseOnBeforeLinkCreated(object sender, _DUCCPLCEvents_BeforeLinkCreatedEvent e) {
-			if (ak != null)
-				ak(sender, e);
+			if (EVENT_BEFORELINKCREATED != null)
+				EVENT_BEFORELINKCREATED(sender, e);
 		}
 
 		internal void RaiseOnAllowEditing(object sender, _DUCCPLCEvents_AllowEditingEvent e) {
-			if (al != null)
-				al(sender, e);
+			if (EVENT_ALLOWEDITING != null)
+				EVENT_ALLOWEDITING(sender, e);
 		}
 
 		internal void RaiseOnDocModified(object sender, EventArgs e) {
-			if (am != null)
-				am(sender, e);
+			if (EVENT_DOCMODIFIED != null)
+				EVENT_DOCMODIFIED(sender, e);
 		}
 
 		internal void RaiseOnAfterTextEnter(object sender, _DUCCPLCEvents_AfterTextEnterEvent e) {
-			if (an != null)
-				an(sender, e);
+			if (EVENT_AFTERTEXTENTER != null)
+				EVENT_AFTERTEXTENTER(sender, e);
 		}
 
 		internal void RaiseOnButtonClicked(object sender, _DUCCPLCEvents_ButtonClickedEvent e) {
-			if (ao != null)
-				ao(sender, e);
+			if (EVENT_BUTTONCLICKED != null)
+				EVENT_BUTTONCLICKED(sender, e);
 		}
 
 		internal void RaiseOnInitLinkShape(object sender, _DUCCPLCEvents_InitLinkShapeEvent e) {
-			if (ap != null)
-				ap(sender, e);
+			if (EVENT_INITLINKSHAPE != null)
+				EVENT_INITLINKSHAPE(sender, e);
 		}
 
 		internal void RaiseOnDoShowProtDlgEvent(object sender, EventArgs e) {
-			if (aq != null)
-				aq(sender, e);
+			if (EVENT_DOSHOWPROTDLGEVENT != null)
+				EVENT_DOSHOWPROTDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnBeforeDrawToImage(object sender, _DUCCPLCEvents_BeforeDrawToImageEvent e) {
-			if (ar != null)
-				ar(sender, e);
+			if (EVENT_BEFOREDRAWTOIMAGE != null)
+				EVENT_BEFOREDRAWTOIMAGE(sender, e);
 		}
 
 		internal void RaiseOnBeforeDoubleClickOnShape(object sender, _DUCCPLCEvents_BeforeDoubleClickOnShapeEvent e) {
-			if (at != null)
-				at(sender, e);
+			if (EVENT_BEFOREDOUBLECLICKONSHAPE != null)
+				EVENT_BEFOREDOUBLECLICKONSHAPE(sender, e);
 		}
 
 		internal void RaiseOnButtonClickDownEvent(object sender, _DUCCPLCEvents_ButtonClickDownEventEvent e) {
-			if (au != null)
-				au(sender, e);
+			if (EVENT_BUTTONCLICKDOWNEVENT != null)
+				EVENT_BUTTONCLICKDOWNEVENT(sender, e);
 		}
 
 		internal void RaiseOnRunTimeDoubleClickOnShape(object sender, _DUCCPLCEvents_RunTimeDoubleClickOnShapeEvent e) {
-			if (av != null)
-				av(sender, e);
+			if (EVENT_RUNTIMEDOUBLECLICKONSHAPE != null)
+				EVENT_RUNTIMEDOUBLECLICKONSHAPE(sender, e);
 		}
 
 		internal void RaiseOnRunTimeRButtonClickOnShape(object sender, _DUCCPLCEvents_RunTimeRButtonClickOnShapeEvent e) {
-			if (aw != null)
-				aw(sender, e);
+			if (EVENT_RUNTIMERBUTTONCLICKONSHAPE != null)
+				EVENT_RUNTIMERBUTTONCLICKONSHAPE(sender, e);
 		}
 
 		internal void RaiseOnProcessKeys(object sender, _DUCCPLCEvents_ProcessKeysEvent e) {
-			if (ax != null)
-				ax(sender, e);
+			if (EVENT_PROCESSKEYS != null)
+				EVENT_PROCESSKEYS(sender, e);
 		}
 
 		internal void RaiseOnOnActivateCanvas(object sender, _DUCCPLCEvents_OnActivateCanvasEvent e) {
-			if (ay != null)
-				ay(sender, e);
+			if (EVENT_ONACTIVATECANVAS != null)
+				EVENT_ONACTIVATECANVAS(sender, e);
 		}
 
 		internal void RaiseOnOnCanvasDraw(object sender, _DUCCPLCEvents_OnCanvasDrawEvent e) {
-			if (az != null)
-				az(sender, e);
+			if (EVENT_ONCANVASDRAW != null)
+				EVENT_ONCANVASDRAW(sender, e);
 		}
 
 		internal void RaiseOnDoStatusChange(object sender, _DUCCPLCEvents_DoStatusChangeEvent e) {
-			if (ba != null)
-				ba(sender, e);
+			if (EVENT_DOSTATUSCHANGE != null)
+				EVENT_DOSTATUSCHANGE(sender, e);
 		}
 
 		internal void RaiseOnDoCurrentValueChange(object sender, _DUCCPLCEvents_DoCurrentValueChangeEvent e) {
-			if (bb != null)
-				bb(sender, e);
+			if (EVENT_DOCURRENTVALUECHANGE != null)
+				EVENT_DOCURRENTVALUECHANGE(sender, e);
 		}
 
 		internal void RaiseOnGenHMIData(object sender, _DUCCPLCEvents_GenHMIDataEvent e) {
-			if (bc != null)
-				bc(sender, e);
+			if (EVENT_GENHMIDATA != null)
+				EVENT_GENHMIDATA(sender, e);
 		}
 
 		internal void RaiseOnDoInitialUpdate(object sender, EventArgs e) {
-			if (bd != null)
-				bd(sender, e);
+			if (EVENT_DOINITIALUPDATE != null)
+				EVENT_DOINITIALUPDATE(sender, e);
 		}
 
 		internal void RaiseOnDoSizeCanvas(object sender, _DUCCPLCEvents_DoSizeCanvasEvent e) {
-			if (be != null)
-				be(sender, e);
+			if (EVENT_DOSIZECANVAS != null)
+				EVENT_DOSIZECANVAS(sender, e);
 		}
 
 		internal void RaiseOnDoInitCreateShape(object sender, _DUCCPLCEvents_DoInitCreateShapeEvent e) {
-			if (bf != null)
-				bf(sender, e);
+			if (EVENT_DOINITCREATESHAPE != null)
+				EVENT_DOINITCREATESHAPE(sender, e);
 		}
 
 		internal void RaiseOnDoReadData(object sender, EventArgs e) {
-			if (bg != null)
-				bg(sender, e);
+			if (EVENT_DOREADDATA != null)
+				EVENT_DOREADDATA(sender, e);
 		}
 
 		internal void RaiseOnDoWriteData(object sender, _DUCCPLCEvents_DoWriteDataEvent e) {
-			if (bh != null)
-				bh(sender, e);
+			if (EVENT_DOWRITEDATA != null)
+				EVENT_DOWRITEDATA(sender, e);
 		}
 
 		internal void RaiseOnDoExport(object sender, EventArgs e) {
-			if (bi != null)
-				bi(sender, e);
+			if (EVENT_DOEXPORT != null)
+				EVENT_DOEXPORT(sender, e);
 		}
 
 		internal void RaiseOnDoUndo(object sender, EventArgs e) {
-			if (bj != null)
-				bj(sender, e);
+			if (EVENT_DOUNDO != null)
+				EVENT_DOUNDO(sender, e);
 		}
 
 		internal void RaiseOnDoRedo(object sender, EventArgs e) {
-			if (bk != null)
-				bk(sender, e);
+			if (EVENT_DOREDO != null)
+				EVENT_DOREDO(sender, e);
 		}
 
 		internal void RaiseOnDoCut(object sender, EventArgs e) {
-			if (bl != null)
-				bl(sender, e);
+			if (EVENT_DOCUT != null)
+				EVENT_DOCUT(sender, e);
 		}
 
 		internal void RaiseOnDoCopy(object sender, EventArgs e) {
-			if (bm != null)
-				bm(sender, e);
+			if (EVENT_DOCOPY != null)
+				EVENT_DOCOPY(sender, e);
 		}
 
 		internal void RaiseOnDoPaste(object sender, EventArgs e) {
-			if (bn != null)
-				bn(sender, e);
+			if (EVENT_DOPASTE != null)
+				EVENT_DOPASTE(sender, e);
 		}
 
 		internal void RaiseOnDoClear(object sender, EventArgs e) {
-			if (bo != null)
-				bo(sender, e);
+			if (EVENT_DOCLEAR != null)
+				EVENT_DOCLEAR(sender, e);
 		}
 
 		internal void RaiseOnDoClearAll(object sender, EventArgs e) {
-			if (bp != null)
-				bp(sender, e);
+			if (EVENT_DOCLEARALL != null)
+				EVENT_DOCLEARALL(sender, e);
 		}
 
 		internal void RaiseOnDoSelectAll(object sender, EventArgs e) {
-			if (bq != null)
-				bq(sender, e);
+			if (EVENT_DOSELECTALL != null)
+				EVENT_DOSELECTALL(sender, e);
 		}
 
 		internal void RaiseOnDoSetShowGrid(object sender, EventArgs e) {
-			if (br != null)
-				br(sender, e);
+			if (EVENT_DOSETSHOWGRID != null)
+				EVENT_DOSETSHOWGRID(sender, e);
 		}
 
 		internal void RaiseOnDoGridPropChange(object sender, EventArgs e) {
-			if (bs != null)
-				bs(sender, e);
+			if (EVENT_DOGRIDPROPCHANGE != null)
+				EVENT_DOGRIDPROPCHANGE(sender, e);
 		}
 
 		internal void RaiseOnDoSetDesignMode(object sender, EventArgs e) {
-			if (bt != null)
-				bt(sender, e);
+			if (EVENT_DOSETDESIGNMODE != null)
+				EVENT_DOSETDESIGNMODE(sender, e);
 		}
 
 		internal void RaiseOnDoSetSnapToGrid(object sender, EventArgs e) {
-			if (bu != null)
-				bu(sender, e);
+			if (EVENT_DOSETSNAPTOGRID != null)
+				EVENT_DOSETSNAPTOGRID(sender, e);
 		}
 
 		internal void RaiseOnDoSetGlueToHandle(object sender, EventArgs e) {
-			if (bv != null)
-				bv(sender, e);
+			if (EVENT_DOSETGLUETOHANDLE != null)
+				EVENT_DOSETGLUETOHANDLE(sender, e);
 		}
 
 		/// <summary>
@@ -908,8 +908,8 @@ namespace AxTallaVia {
 		/// class never raises it, so any such event comes from the control through the sink.
 		/// </summary>
 		internal void RaiseOnDoSetShowPort(object sender, EventArgs e) {
-			if (bw != null)
-				bw(sender, e);
+			if (EVENT_DOSETSHOWPORT != null)
+				EVENT_DOSETSHOWPORT(sender, e);
 		}
 
 		/// <summary>
@@ -917,48 +917,48 @@ namespace AxTallaVia {
 		/// or SetZoomPercent here raises nothing in this class itself.
 		/// </summary>
 		internal void RaiseOnDoZoomPercent(object sender, _DUCCPLCEvents_DoZoomPercentEvent e) {
-			if (bx != null)
-				bx(sender, e);
+			if (EVENT_DOZOOMPERCENT != null)
+				EVENT_DOZOOMPERCENT(sender, e);
 		}
 
 		internal void RaiseOnDoZoomIn(object sender, EventArgs e) {
-			if (bz != null)
-				bz(sender, e);
+			if (EVENT_DOZOOMIN != null)
+				EVENT_DOZOOMIN(sender, e);
 		}
 
 		internal void RaiseOnDoZoomOut(object sender, EventArgs e) {
-			if (ca != null)
-				ca(sender, e);
+			if (EVENT_DOZOOMOUT != null)
+				EVENT_DOZOOMOUT(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitPage(object sender, EventArgs e) {
-			if (cb != null)
-				cb(sender, e);
+			if (EVENT_DOZOOMTOFITPAGE != null)
+				EVENT_DOZOOMTOFITPAGE(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitPageHeight(object sender, EventArgs e) {
-			if (cc != null)
-				cc(sender, e);
+			if (EVENT_DOZOOMTOFITPAGEHEIGHT != null)
+				EVENT_DOZOOMTOFITPAGEHEIGHT(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitPageWidth(object sender, EventArgs e) {
-			if (cd != null)
-				cd(sender, e);
+			if (EVENT_DOZOOMTOFITPAGEWIDTH != null)
+				EVENT_DOZOOMTOFITPAGEWIDTH(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToFitSelect(object sender, EventArgs e) {
-			if (ce != null)
-				ce(sender, e);
+			if (EVENT_DOZOOMTOFITSELECT != null)
+				EVENT_DOZOOMTOFITSELECT(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToRect(object sender, _DUCCPLCEvents_DoZoomToRectEvent e) {
-			if (cf != null)
-				cf(sender, e);
+			if (EVENT_DOZOOMTORECT != null)
+				EVENT_DOZOOMTORECT(sender, e);
 		}
 
 		internal void RaiseOnDoZoomToSelection(object sender, EventArgs e) {
-			if (cg != null)
-				cg(sender, e);
+			if (EVENT_DOZOOMTOSELECTION != null)
+				EVENT_DOZOOMTOSELECTION(sender, e);
 		}
 
 		/// <summary>
@@ -966,138 +966,138 @@ namespace AxTallaVia {
 		/// but are distinct events. Handlers see the control's report, not the wrapper's call.
 		/// </summary>
 		internal void RaiseOnDoShowHeaderAndFooterDlgEvent(object sender, EventArgs e) {
-			if (ch != null)
-				ch(sender, e);
+			if (EVENT_DOSHOWHEADERANDFOOTERDLGEVENT != null)
+				EVENT_DOSHOWHEADERANDFOOTERDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoShowTextDlgEvent(object sender, EventArgs e) {
-			if (ci != null)
-				ci(sender, e);
+			if (EVENT_DOSHOWTEXTDLGEVENT != null)
+				EVENT_DOSHOWTEXTDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoShowBulletsDlgEvent(object sender, EventArgs e) {
-			if (cj != null)
-				cj(sender, e);
+			if (EVENT_DOSHOWBULLETSDLGEVENT != null)
+				EVENT_DOSHOWBULLETSDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoShowLineDlgEvent(object sender, EventArgs e) {
-			if (ck != null)
-				ck(sender, e);
+			if (EVENT_DOSHOWLINEDLGEVENT != null)
+				EVENT_DOSHOWLINEDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoShowFillDlgEvent(object sender, EventArgs e) {
-			if (cl != null)
-				cl(sender, e);
+			if (EVENT_DOSHOWFILLDLGEVENT != null)
+				EVENT_DOSHOWFILLDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoShowShadowDlgEvent(object sender, EventArgs e) {
-			if (cm != null)
-				cm(sender, e);
+			if (EVENT_DOSHOWSHADOWDLGEVENT != null)
+				EVENT_DOSHOWSHADOWDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoShowEventDlgEvent(object sender, EventArgs e) {
-			if (cn != null)
-				cn(sender, e);
+			if (EVENT_DOSHOWEVENTDLGEVENT != null)
+				EVENT_DOSHOWEVENTDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoShowCustomDlgEvent(object sender, EventArgs e) {
-			if (co != null)
-				co(sender, e);
+			if (EVENT_DOSHOWCUSTOMDLGEVENT != null)
+				EVENT_DOSHOWCUSTOMDLGEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawSelectEvent(object sender, EventArgs e) {
-			if (cp != null)
-				cp(sender, e);
+			if (EVENT_DODRAWSELECTEVENT != null)
+				EVENT_DODRAWSELECTEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawLineEvent(object sender, EventArgs e) {
-			if (cq != null)
-				cq(sender, e);
+			if (EVENT_DODRAWLINEEVENT != null)
+				EVENT_DODRAWLINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawArrowLineEvent(object sender, EventArgs e) {
-			if (cr != null)
-				cr(sender, e);
+			if (EVENT_DODRAWARROWLINEEVENT != null)
+				EVENT_DODRAWARROWLINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawCrossLineEvent(object sender, EventArgs e) {
-			if (cs != null)
-				cs(sender, e);
+			if (EVENT_DODRAWCROSSLINEEVENT != null)
+				EVENT_DODRAWCROSSLINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawArrowBezierLineEvent(object sender, EventArgs e) {
-			if (ct != null)
-				ct(sender, e);
+			if (EVENT_DODRAWARROWBEZIERLINEEVENT != null)
+				EVENT_DODRAWARROWBEZIERLINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawDimLineEvent(object sender, EventArgs e) {
-			if (cu != null)
-				cu(sender, e);
+			if (EVENT_DODRAWDIMLINEEVENT != null)
+				EVENT_DODRAWDIMLINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawFreeLineEvent(object sender, EventArgs e) {
-			if (cv != null)
-				cv(sender, e);
+			if (EVENT_DODRAWFREELINEEVENT != null)
+				EVENT_DODRAWFREELINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawFreeCloseLineEvent(object sender, EventArgs e) {
-			if (cw != null)
-				cw(sender, e);
+			if (EVENT_DODRAWFREECLOSELINEEVENT != null)
+				EVENT_DODRAWFREECLOSELINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawPolyLineEvent(object sender, EventArgs e) {
-			if (cz != null)
-				cz(sender, e);
+			if (EVENT_DODRAWPOLYLINEEVENT != null)
+				EVENT_DODRAWPOLYLINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawPolygonEvent(object sender, EventArgs e) {
-			if (da != null)
-				da(sender, e);
+			if (EVENT_DODRAWPOLYGONEVENT != null)
+				EVENT_DODRAWPOLYGONEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawEllipseEvent(object sender, EventArgs e) {
-			if (db != null)
-				db(sender, e);
+			if (EVENT_DODRAWELLIPSEEVENT != null)
+				EVENT_DODRAWELLIPSEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawRectangleEvent(object sender, EventArgs e) {
-			if (dc != null)
-				dc(sender, e);
+			if (EVENT_DODRAWRECTANGLEEVENT != null)
+				EVENT_DODRAWRECTANGLEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawRoundRectEvent(object sender, EventArgs e) {
-			if (dd != null)
-				dd(sender, e);
+			if (EVENT_DODRAWROUNDRECTEVENT != null)
+				EVENT_DODRAWROUNDRECTEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawCloseBezierEvent(object sender, EventArgs e) {
-			if (de != null)
-				de(sender, e);
+			if (EVENT_DODRAWCLOSEBEZIEREVENT != null)
+				EVENT_DODRAWCLOSEBEZIEREVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawBezierLineEvent(object sender, EventArgs e) {
-			if (df != null)
-				df(sender, e);
+			if (EVENT_DODRAWBEZIERLINEEVENT != null)
+				EVENT_DODRAWBEZIERLINEEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawStaticEvent(object sender, EventArgs e) {
-			if (dg != null)
-				dg(sender, e);
+			if (EVENT_DODRAWSTATICEVENT != null)
+				EVENT_DODRAWSTATICEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawButtonEvent(object sender, EventArgs e) {
-			if (dh != null)
-				dh(sender, e);
+			if (EVENT_DODRAWBUTTONEVENT != null)
+				EVENT_DODRAWBUTTONEVENT(sender, e);
 		}
 
 		internal void RaiseOnDoDrawImage(object sender, EventArgs e) {
-			if (di != null)
-				di(sender, e);
+			if (EVENT_DODRAWIMAGE != null)
+				EVENT_DODRAWIMAGE(sender, e);
 		}
 
 		internal void RaiseOnDoDrawPortEvent(object sender, EventArgs e) {
-			if (dj != null)
-				dj(sender, e);
+			if (EVENT_DODRAWPORTEVENT != null)
+				EVENT_DODRAWPORTEVENT(sender, e);
 		}
 	}
 }

@@ -10,8 +10,8 @@ namespace AxTallaVia {
         internal void RaiseOnDrawCustomRectEvent(object sender, System.EventArgs e) {
             // With no handler attached, raising is a no-op, so the control can fire events before
             // any subscriber exists.
-            if ((this.dk != null)) {
-                this.dk(sender, e);
+            if ((this.EVENT_DRAWCUSTOMRECTEVENT != null)) {
+                this.EVENT_DRAWCUSTOMRECTEVENT(sender, e);
             }
         }
         
@@ -20,26 +20,26 @@ namespace AxTallaVia {
         /// unchanged.
         /// </summary>
         internal void RaiseOnDoDrawLinkNormalEvent(object sender, System.EventArgs e) {
-            if ((this.dl != null)) {
-                this.dl(sender, e);
+            if ((this.EVENT_DODRAWLINKNORMALEVENT != null)) {
+                this.EVENT_DODRAWLINKNORMALEVENT(sender, e);
             }
         }
         
         internal void RaiseOnDoDrawLinkUpRightEvent(object sender, System.EventArgs e) {
-            if ((this.dm != null)) {
-                this.dm(sender, e);
+            if ((this.EVENT_DODRAWLINKUPRIGHTEVENT != null)) {
+                this.EVENT_DODRAWLINKUPRIGHTEVENT(sender, e);
             }
         }
         
         internal void RaiseOnDoDrawCornerLinkEvent(object sender, System.EventArgs e) {
-            if ((this.dn != null)) {
-                this.dn(sender, e);
+            if ((this.EVENT_DODRAWCORNERLINKEVENT != null)) {
+                this.EVENT_DODRAWCORNERLINKEVENT(sender, e);
             }
         }
         
         internal void RaiseOnDoDrawBezierLinkEvent(object sender, System.EventArgs e) {
-            if ((this.dp != null)) {
-                this.dp(sender, e);
+            if ((this.EVENT_DODRAWBEZIERLINKEVENT != null)) {
+                this.EVENT_DODRAWBEZIERLINKEVENT(sender, e);
             }
         }
         
@@ -48,8 +48,8 @@ namespace AxTallaVia {
         /// elsewhere.
         /// </summary>
         internal void RaiseOnDoRotateEvent(object sender, System.EventArgs e) {
-            if ((this.dq != null)) {
-                this.dq(sender, e);
+            if ((this.EVENT_DOROTATEEVENT != null)) {
+                this.EVENT_DOROTATEEVENT(sender, e);
             }
         }
         
@@ -58,26 +58,26 @@ namespace AxTallaVia {
         /// instance.
         /// </summary>
         internal void RaiseOnRotateAngleEvent(object sender, _DUCCPLCEvents_RotateAngleEvent e) {
-            if ((this.dr != null)) {
-                this.dr(sender, e);
+            if ((this.EVENT_ROTATEANGLEEVENT != null)) {
+                this.EVENT_ROTATEANGLEEVENT(sender, e);
             }
         }
         
         internal void RaiseOnDoCmdAutoPanEvent(object sender, System.EventArgs e) {
-            if ((this.ds != null)) {
-                this.ds(sender, e);
+            if ((this.EVENT_DOCMDAUTOPANEVENT != null)) {
+                this.EVENT_DOCMDAUTOPANEVENT(sender, e);
             }
         }
         
         internal void RaiseOnDoEditSpotEvent(object sender, System.EventArgs e) {
-            if ((this.dt != null)) {
-                this.dt(sender, e);
+            if ((this.EVENT_DOEDITSPOTEVENT != null)) {
+                this.EVENT_DOEDITSPOTEVENT(sender, e);
             }
         }
         
         internal void RaiseOnSetModifiedFlagEvent(object sender, System.EventArgs e) {
-            if ((this.du != null)) {
-                this.du(sender, e);
+            if ((this.EVENT_SETMODIFIEDFLAGEVENT != null)) {
+                this.EVENT_SETMODIFIEDFLAGEVENT(sender, e);
             }
         }
         
@@ -86,20 +86,20 @@ namespace AxTallaVia {
         /// exactly as sent.
         /// </summary>
         internal void RaiseOnDoHitTest(object sender, _DUCCPLCEvents_DoHitTestEvent e) {
-            if ((this.dv != null)) {
-                this.dv(sender, e);
+            if ((this.EVENT_DOHITTEST != null)) {
+                this.EVENT_DOHITTEST(sender, e);
             }
         }
         
         internal void RaiseOnDoHitTestPort(object sender, _DUCCPLCEvents_DoHitTestPortEvent e) {
-            if ((this.dw != null)) {
-                this.dw(sender, e);
+            if ((this.EVENT_DOHITTESTPORT != null)) {
+                this.EVENT_DOHITTESTPORT(sender, e);
             }
         }
         
         internal void RaiseOnDoOnPrepareDC(object sender, System.EventArgs e) {
-            if ((this.dx != null)) {
-                this.dx(sender, e);
+            if ((this.EVENT_DOONPREPAREDC != null)) {
+                this.EVENT_DOONPREPAREDC(sender, e);
             }
         }
         
@@ -108,44 +108,44 @@ namespace AxTallaVia {
         /// dropped at this layer.
         /// </summary>
         internal void RaiseOnDoLButtonDown(object sender, _DUCCPLCEvents_DoLButtonDownEvent e) {
-            if ((this.dy != null)) {
-                this.dy(sender, e);
+            if ((this.EVENT_DOLBUTTONDOWN != null)) {
+                this.EVENT_DOLBUTTONDOWN(sender, e);
             }
         }
         
         internal void RaiseOnDoLButtonUp(object sender, _DUCCPLCEvents_DoLButtonUpEvent e) {
-            if ((this.dz != null)) {
-                this.dz(sender, e);
+            if ((this.EVENT_DOLBUTTONUP != null)) {
+                this.EVENT_DOLBUTTONUP(sender, e);
             }
         }
         
         internal void RaiseOnDoLButtonDblClk(object sender, _DUCCPLCEvents_DoLButtonDblClkEvent e) {
-            if ((this.ea != null)) {
-                this.ea(sender, e);
+            if ((this.EVENT_DOLBUTTONDBLCLK != null)) {
+                this.EVENT_DOLBUTTONDBLCLK(sender, e);
             }
         }
         
         internal void RaiseOnDoMouseMove(object sender, _DUCCPLCEvents_DoMouseMoveEvent e) {
-            if ((this.eb != null)) {
-                this.eb(sender, e);
+            if ((this.EVENT_DOMOUSEMOVE != null)) {
+                this.EVENT_DOMOUSEMOVE(sender, e);
             }
         }
         
         internal void RaiseOnDoRButtonDblClk(object sender, _DUCCPLCEvents_DoRButtonDblClkEvent e) {
-            if ((this.ec != null)) {
-                this.ec(sender, e);
+            if ((this.EVENT_DORBUTTONDBLCLK != null)) {
+                this.EVENT_DORBUTTONDBLCLK(sender, e);
             }
         }
         
         internal void RaiseOnDoRButtonDown(object sender, _DUCCPLCEvents_DoRButtonDownEvent e) {
-            if ((this.ed != null)) {
-                this.ed(sender, e);
+            if ((this.EVENT_DORBUTTONDOWN != null)) {
+                this.EVENT_DORBUTTONDOWN(sender, e);
             }
         }
         
         internal void RaiseOnDoRButtonUp(object sender, _DUCCPLCEvents_DoRButtonUpEvent e) {
-            if ((this.ee != null)) {
-                this.ee(sender, e);
+            if ((this.EVENT_DORBUTTONUP != null)) {
+                this.EVENT_DORBUTTONUP(sender, e);
             }
         }
         
@@ -154,8 +154,8 @@ namespace AxTallaVia {
         /// is.
         /// </summary>
         internal void RaiseOnDoSize(object sender, _DUCCPLCEvents_DoSizeEvent e) {
-            if ((this.ef != null)) {
-                this.ef(sender, e);
+            if ((this.EVENT_DOSIZE != null)) {
+                this.EVENT_DOSIZE(sender, e);
             }
         }
         
@@ -164,32 +164,32 @@ namespace AxTallaVia {
         /// a link and a point, and shape carries a shape and a point.
         /// </summary>
         internal void RaiseOnDoContextMenu(object sender, _DUCCPLCEvents_DoContextMenuEvent e) {
-            if ((this.eg != null)) {
-                this.eg(sender, e);
+            if ((this.EVENT_DOCONTEXTMENU != null)) {
+                this.EVENT_DOCONTEXTMENU(sender, e);
             }
         }
         
         internal void RaiseOnDoDrawTableEvent(object sender, System.EventArgs e) {
-            if ((this.eh != null)) {
-                this.eh(sender, e);
+            if ((this.EVENT_DODRAWTABLEEVENT != null)) {
+                this.EVENT_DODRAWTABLEEVENT(sender, e);
             }
         }
         
         internal void RaiseOnOnContextClickBackground(object sender, _DUCCPLCEvents_OnContextClickBackgroundEvent e) {
-            if ((this.ei != null)) {
-                this.ei(sender, e);
+            if ((this.EVENT_ONCONTEXTCLICKBACKGROUND != null)) {
+                this.EVENT_ONCONTEXTCLICKBACKGROUND(sender, e);
             }
         }
         
         internal void RaiseOnOnContextClickLink(object sender, _DUCCPLCEvents_OnContextClickLinkEvent e) {
-            if ((this.ej != null)) {
-                this.ej(sender, e);
+            if ((this.EVENT_ONCONTEXTCLICKLINK != null)) {
+                this.EVENT_ONCONTEXTCLICKLINK(sender, e);
             }
         }
         
         internal void RaiseOnOnContextClickShape(object sender, _DUCCPLCEvents_OnContextClickShapeEvent e) {
-            if ((this.ek != null)) {
-                this.ek(sender, e);
+            if ((this.EVENT_ONCONTEXTCLICKSHAPE != null)) {
+                this.EVENT_ONCONTEXTCLICKSHAPE(sender, e);
             }
         }
         
@@ -197,20 +197,20 @@ namespace AxTallaVia {
         /// Calls happen on whichever thread invokes this method, and no marshalling is done here.
         /// </summary>
         internal void RaiseOnDoInitShowLabel(object sender, _DUCCPLCEvents_DoInitShowLabelEvent e) {
-            if ((this.el != null)) {
-                this.el(sender, e);
+            if ((this.EVENT_DOINITSHOWLABEL != null)) {
+                this.EVENT_DOINITSHOWLABEL(sender, e);
             }
         }
         
         internal void RaiseOnDoubleClickOnShape(object sender, _DUCCPLCEvents_DoubleClickOnShapeEvent e) {
-            if ((this.em != null)) {
-                this.em(sender, e);
+            if ((this.EVENT_DOUBLECLICKONSHAPE != null)) {
+                this.EVENT_DOUBLECLICKONSHAPE(sender, e);
             }
         }
         
         internal void RaiseOnOnClickOnShape(object sender, _DUCCPLCEvents_OnClickOnShapeEvent e) {
-            if ((this.en != null)) {
-                this.en(sender, e);
+            if ((this.EVENT_ONCLICKONSHAPE != null)) {
+                this.EVENT_ONCLICKONSHAPE(sender, e);
             }
         }
     }

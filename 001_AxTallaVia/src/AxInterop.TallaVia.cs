@@ -2,39 +2,39 @@ namespace AxTallaVia
 {
 	public partial class AxRENDALIX : System.Windows.Forms.AxHost
 	{
-		private _DUCCPLCEvents_OnActivateCanvasEventHandler ay;
-		private _DUCCPLCEvents_OnCanvasDrawEventHandler az;
-		private _DUCCPLCEvents_DoStatusChangeEventHandler ba;
-		private _DUCCPLCEvents_DoCurrentValueChangeEventHandler bb;
-		private _DUCCPLCEvents_GenHMIDataEventHandler bc;
-		private System.EventHandler bd;
-		private _DUCCPLCEvents_DoSizeCanvasEventHandler be;
-		private _DUCCPLCEvents_DoInitCreateShapeEventHandler bf;
-		private System.EventHandler bg;
-		private _DUCCPLCEvents_DoWriteDataEventHandler bh;
-		private System.EventHandler bi;
-		private System.EventHandler bj;
-		private System.EventHandler bk;
-		private System.EventHandler bl;
-		private System.EventHandler bm;
-		private System.EventHandler bn;
-		private System.EventHandler bo;
-		private System.EventHandler bp;
-		private System.EventHandler bq;
-		private System.EventHandler br;
-		private System.EventHandler bs;
-		private System.EventHandler bt;
-		private System.EventHandler bu;
-		private System.EventHandler bv;
-		private System.EventHandler bw;
-		private _DUCCPLCEvents_DoZoomPercentEventHandler bx;
-		private System.EventHandler bz;
-		private System.EventHandler ca;
-		private System.EventHandler cb;
-		private System.EventHandler cc;
-		private System.EventHandler cd;
-		private System.EventHandler ce;
-		private _DUCCPLCEvents_DoZoomToRectEventHandler cf;
+		private _DUCCPLCEvents_OnActivateCanvasEventHandler EVENT_ONACTIVATECANVAS;
+		private _DUCCPLCEvents_OnCanvasDrawEventHandler EVENT_ONCANVASDRAW;
+		private _DUCCPLCEvents_DoStatusChangeEventHandler EVENT_DOSTATUSCHANGE;
+		private _DUCCPLCEvents_DoCurrentValueChangeEventHandler EVENT_DOCURRENTVALUECHANGE;
+		private _DUCCPLCEvents_GenHMIDataEventHandler EVENT_GENHMIDATA;
+		private System.EventHandler EVENT_DOINITIALUPDATE;
+		private _DUCCPLCEvents_DoSizeCanvasEventHandler EVENT_DOSIZECANVAS;
+		private _DUCCPLCEvents_DoInitCreateShapeEventHandler EVENT_DOINITCREATESHAPE;
+		private System.EventHandler EVENT_DOREADDATA;
+		private _DUCCPLCEvents_DoWriteDataEventHandler EVENT_DOWRITEDATA;
+		private System.EventHandler EVENT_DOEXPORT;
+		private System.EventHandler EVENT_DOUNDO;
+		private System.EventHandler EVENT_DOREDO;
+		private System.EventHandler EVENT_DOCUT;
+		private System.EventHandler EVENT_DOCOPY;
+		private System.EventHandler EVENT_DOPASTE;
+		private System.EventHandler EVENT_DOCLEAR;
+		private System.EventHandler EVENT_DOCLEARALL;
+		private System.EventHandler EVENT_DOSELECTALL;
+		private System.EventHandler EVENT_DOSETSHOWGRID;
+		private System.EventHandler EVENT_DOGRIDPROPCHANGE;
+		private System.EventHandler EVENT_DOSETDESIGNMODE;
+		private System.EventHandler EVENT_DOSETSNAPTOGRID;
+		private System.EventHandler EVENT_DOSETGLUETOHANDLE;
+		private System.EventHandler EVENT_DOSETSHOWPORT;
+		private _DUCCPLCEvents_DoZoomPercentEventHandler EVENT_DOZOOMPERCENT;
+		private System.EventHandler EVENT_DOZOOMIN;
+		private System.EventHandler EVENT_DOZOOMOUT;
+		private System.EventHandler EVENT_DOZOOMTOFITPAGE;
+		private System.EventHandler EVENT_DOZOOMTOFITPAGEHEIGHT;
+		private System.EventHandler EVENT_DOZOOMTOFITPAGEWIDTH;
+		private System.EventHandler EVENT_DOZOOMTOFITSELECT;
+		private _DUCCPLCEvents_DoZoomToRectEventHandler EVENT_DOZOOMTORECT;
 
 		/// <summary>
 		/// Adds value to the delegate list in handlers without a lock. Delegates are immutable, so
@@ -85,168 +85,168 @@ namespace AxTallaVia
 		/// </summary>
 		public event _DUCCPLCEvents_OnActivateCanvasEventHandler OnActivateCanvas
 		{
-			add { SubscribeHandler(ref ay, value); }
-			remove { UnsubscribeHandler(ref ay, value); }
+			add { SubscribeHandler(ref EVENT_ONACTIVATECANVAS, value); }
+			remove { UnsubscribeHandler(ref EVENT_ONACTIVATECANVAS, value); }
 		}
 		public event _DUCCPLCEvents_OnCanvasDrawEventHandler OnCanvasDraw
 		{
-			add { SubscribeHandler(ref az, value); }
-			remove { UnsubscribeHandler(ref az, value); }
+			add { SubscribeHandler(ref EVENT_ONCANVASDRAW, value); }
+			remove { UnsubscribeHandler(ref EVENT_ONCANVASDRAW, value); }
 		}
 		public event _DUCCPLCEvents_DoStatusChangeEventHandler DoStatusChange
 		{
-			add { SubscribeHandler(ref ba, value); }
-			remove { UnsubscribeHandler(ref ba, value); }
+			add { SubscribeHandler(ref EVENT_DOSTATUSCHANGE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSTATUSCHANGE, value); }
 		}
 		public event _DUCCPLCEvents_DoCurrentValueChangeEventHandler DoCurrentValueChange
 		{
-			add { SubscribeHandler(ref bb, value); }
-			remove { UnsubscribeHandler(ref bb, value); }
+			add { SubscribeHandler(ref EVENT_DOCURRENTVALUECHANGE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOCURRENTVALUECHANGE, value); }
 		}
 		public event _DUCCPLCEvents_GenHMIDataEventHandler GenHMIData
 		{
-			add { SubscribeHandler(ref bc, value); }
-			remove { UnsubscribeHandler(ref bc, value); }
+			add { SubscribeHandler(ref EVENT_GENHMIDATA, value); }
+			remove { UnsubscribeHandler(ref EVENT_GENHMIDATA, value); }
 		}
 		public event System.EventHandler DoInitialUpdate
 		{
-			add { SubscribeHandler(ref bd, value); }
-			remove { UnsubscribeHandler(ref bd, value); }
+			add { SubscribeHandler(ref EVENT_DOINITIALUPDATE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOINITIALUPDATE, value); }
 		}
 		public event _DUCCPLCEvents_DoSizeCanvasEventHandler DoSizeCanvas
 		{
-			add { SubscribeHandler(ref be, value); }
-			remove { UnsubscribeHandler(ref be, value); }
+			add { SubscribeHandler(ref EVENT_DOSIZECANVAS, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSIZECANVAS, value); }
 		}
 		public event _DUCCPLCEvents_DoInitCreateShapeEventHandler DoInitCreateShape
 		{
-			add { SubscribeHandler(ref bf, value); }
-			remove { UnsubscribeHandler(ref bf, value); }
+			add { SubscribeHandler(ref EVENT_DOINITCREATESHAPE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOINITCREATESHAPE, value); }
 		}
 		public event System.EventHandler DoReadData
 		{
-			add { SubscribeHandler(ref bg, value); }
-			remove { UnsubscribeHandler(ref bg, value); }
+			add { SubscribeHandler(ref EVENT_DOREADDATA, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOREADDATA, value); }
 		}
 		public event _DUCCPLCEvents_DoWriteDataEventHandler DoWriteData
 		{
-			add { SubscribeHandler(ref bh, value); }
-			remove { UnsubscribeHandler(ref bh, value); }
+			add { SubscribeHandler(ref EVENT_DOWRITEDATA, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOWRITEDATA, value); }
 		}
 		public event System.EventHandler DoExport
 		{
-			add { SubscribeHandler(ref bi, value); }
-			remove { UnsubscribeHandler(ref bi, value); }
+			add { SubscribeHandler(ref EVENT_DOEXPORT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOEXPORT, value); }
 		}
 		public event System.EventHandler DoUndo
 		{
-			add { SubscribeHandler(ref bj, value); }
-			remove { UnsubscribeHandler(ref bj, value); }
+			add { SubscribeHandler(ref EVENT_DOUNDO, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOUNDO, value); }
 		}
 		public event System.EventHandler DoRedo
 		{
-			add { SubscribeHandler(ref bk, value); }
-			remove { UnsubscribeHandler(ref bk, value); }
+			add { SubscribeHandler(ref EVENT_DOREDO, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOREDO, value); }
 		}
 		public event System.EventHandler DoCut
 		{
-			add { SubscribeHandler(ref bl, value); }
-			remove { UnsubscribeHandler(ref bl, value); }
+			add { SubscribeHandler(ref EVENT_DOCUT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOCUT, value); }
 		}
 		public event System.EventHandler DoCopy
 		{
-			add { SubscribeHandler(ref bm, value); }
-			remove { UnsubscribeHandler(ref bm, value); }
+			add { SubscribeHandler(ref EVENT_DOCOPY, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOCOPY, value); }
 		}
 		public event System.EventHandler DoPaste
 		{
-			add { SubscribeHandler(ref bn, value); }
-			remove { UnsubscribeHandler(ref bn, value); }
+			add { SubscribeHandler(ref EVENT_DOPASTE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOPASTE, value); }
 		}
 		public event System.EventHandler DoClear
 		{
-			add { SubscribeHandler(ref bo, value); }
-			remove { UnsubscribeHandler(ref bo, value); }
+			add { SubscribeHandler(ref EVENT_DOCLEAR, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOCLEAR, value); }
 		}
 		public event System.EventHandler DoClearAll
 		{
-			add { SubscribeHandler(ref bp, value); }
-			remove { UnsubscribeHandler(ref bp, value); }
+			add { SubscribeHandler(ref EVENT_DOCLEARALL, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOCLEARALL, value); }
 		}
 		public event System.EventHandler DoSelectAll
 		{
-			add { SubscribeHandler(ref bq, value); }
-			remove { UnsubscribeHandler(ref bq, value); }
+			add { SubscribeHandler(ref EVENT_DOSELECTALL, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSELECTALL, value); }
 		}
 		public event System.EventHandler DoSetShowGrid
 		{
-			add { SubscribeHandler(ref br, value); }
-			remove { UnsubscribeHandler(ref br, value); }
+			add { SubscribeHandler(ref EVENT_DOSETSHOWGRID, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSETSHOWGRID, value); }
 		}
 		public event System.EventHandler DoGridPropChange
 		{
-			add { SubscribeHandler(ref bs, value); }
-			remove { UnsubscribeHandler(ref bs, value); }
+			add { SubscribeHandler(ref EVENT_DOGRIDPROPCHANGE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOGRIDPROPCHANGE, value); }
 		}
 		public event System.EventHandler DoSetDesignMode
 		{
-			add { SubscribeHandler(ref bt, value); }
-			remove { UnsubscribeHandler(ref bt, value); }
+			add { SubscribeHandler(ref EVENT_DOSETDESIGNMODE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSETDESIGNMODE, value); }
 		}
 		public event System.EventHandler DoSetSnapToGrid
 		{
-			add { SubscribeHandler(ref bu, value); }
-			remove { UnsubscribeHandler(ref bu, value); }
+			add { SubscribeHandler(ref EVENT_DOSETSNAPTOGRID, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSETSNAPTOGRID, value); }
 		}
 		public event System.EventHandler DoSetGlueToHandle
 		{
-			add { SubscribeHandler(ref bv, value); }
-			remove { UnsubscribeHandler(ref bv, value); }
+			add { SubscribeHandler(ref EVENT_DOSETGLUETOHANDLE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSETGLUETOHANDLE, value); }
 		}
 		public event System.EventHandler DoSetShowPort
 		{
-			add { SubscribeHandler(ref bw, value); }
-			remove { UnsubscribeHandler(ref bw, value); }
+			add { SubscribeHandler(ref EVENT_DOSETSHOWPORT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOSETSHOWPORT, value); }
 		}
 		public event _DUCCPLCEvents_DoZoomPercentEventHandler DoZoomPercent
 		{
-			add { SubscribeHandler(ref bx, value); }
-			remove { UnsubscribeHandler(ref bx, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMPERCENT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMPERCENT, value); }
 		}
 		public event System.EventHandler DoZoomIn
 		{
-			add { SubscribeHandler(ref bz, value); }
-			remove { UnsubscribeHandler(ref bz, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMIN, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMIN, value); }
 		}
 		public event System.EventHandler DoZoomOut
 		{
-			add { SubscribeHandler(ref ca, value); }
-			remove { UnsubscribeHandler(ref ca, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMOUT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMOUT, value); }
 		}
 		public event System.EventHandler DoZoomToFitPage
 		{
-			add { SubscribeHandler(ref cb, value); }
-			remove { UnsubscribeHandler(ref cb, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMTOFITPAGE, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMTOFITPAGE, value); }
 		}
 		public event System.EventHandler DoZoomToFitPageHeight
 		{
-			add { SubscribeHandler(ref cc, value); }
-			remove { UnsubscribeHandler(ref cc, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMTOFITPAGEHEIGHT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMTOFITPAGEHEIGHT, value); }
 		}
 		public event System.EventHandler DoZoomToFitPageWidth
 		{
-			add { SubscribeHandler(ref cd, value); }
-			remove { UnsubscribeHandler(ref cd, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMTOFITPAGEWIDTH, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMTOFITPAGEWIDTH, value); }
 		}
 		public event System.EventHandler DoZoomToFitSelect
 		{
-			add { SubscribeHandler(ref ce, value); }
-			remove { UnsubscribeHandler(ref ce, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMTOFITSELECT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMTOFITSELECT, value); }
 		}
 		public event _DUCCPLCEvents_DoZoomToRectEventHandler DoZoomToRect
 		{
-			add { SubscribeHandler(ref cf, value); }
-			remove { UnsubscribeHandler(ref cf, value); }
+			add { SubscribeHandler(ref EVENT_DOZOOMTORECT, value); }
+			remove { UnsubscribeHandler(ref EVENT_DOZOOMTORECT, value); }
 		}
 	}
 }

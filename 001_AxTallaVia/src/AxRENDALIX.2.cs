@@ -6,44 +6,44 @@ namespace AxTallaVia {
     ///    Wrapper class for the TallaVia control
     /// </summary>
 public partial class AxRENDALIX : AxHost {
-        private System.EventHandler cg;
-        private System.EventHandler ch;
-        private System.EventHandler ci;
-        private System.EventHandler cj;
-        private System.EventHandler ck;
-        private System.EventHandler cl;
-        private System.EventHandler cm;
-        private System.EventHandler cn;
-        private System.EventHandler co;
-        private System.EventHandler cp;
-        private System.EventHandler cq;
-        private System.EventHandler cr;
-        private System.EventHandler cs;
-        private System.EventHandler ct;
-        private System.EventHandler cu;
-        private System.EventHandler cv;
-        private System.EventHandler cw;
-        private System.EventHandler cz;
-        private System.EventHandler da;
-        private System.EventHandler db;
-        private System.EventHandler dc;
-        private System.EventHandler dd;
-        private System.EventHandler de;
-        private System.EventHandler df;
-        private System.EventHandler dg;
-        private System.EventHandler dh;
-        private System.EventHandler di;
-        private System.EventHandler dj;
-        private System.EventHandler dk;
-        private System.EventHandler dl;
-        private System.EventHandler dm;
-        private System.EventHandler dn;
-        private System.EventHandler dp;
-        private System.EventHandler dq;
-        private _DUCCPLCEvents_RotateAngleEventHandler dr;
-        private System.EventHandler ds;
-        private System.EventHandler dt;
-        private System.EventHandler du;
+        private System.EventHandler EVENT_DOZOOMTOSELECTION;
+        private System.EventHandler EVENT_DOSHOWHEADERANDFOOTERDLGEVENT;
+        private System.EventHandler EVENT_DOSHOWTEXTDLGEVENT;
+        private System.EventHandler EVENT_DOSHOWBULLETSDLGEVENT;
+        private System.EventHandler EVENT_DOSHOWLINEDLGEVENT;
+        private System.EventHandler EVENT_DOSHOWFILLDLGEVENT;
+        private System.EventHandler EVENT_DOSHOWSHADOWDLGEVENT;
+        private System.EventHandler EVENT_DOSHOWEVENTDLGEVENT;
+        private System.EventHandler EVENT_DOSHOWCUSTOMDLGEVENT;
+        private System.EventHandler EVENT_DODRAWSELECTEVENT;
+        private System.EventHandler EVENT_DODRAWLINEEVENT;
+        private System.EventHandler EVENT_DODRAWARROWLINEEVENT;
+        private System.EventHandler EVENT_DODRAWCROSSLINEEVENT;
+        private System.EventHandler EVENT_DODRAWARROWBEZIERLINEEVENT;
+        private System.EventHandler EVENT_DODRAWDIMLINEEVENT;
+        private System.EventHandler EVENT_DODRAWFREELINEEVENT;
+        private System.EventHandler EVENT_DODRAWFREECLOSELINEEVENT;
+        private System.EventHandler EVENT_DODRAWPOLYLINEEVENT;
+        private System.EventHandler EVENT_DODRAWPOLYGONEVENT;
+        private System.EventHandler EVENT_DODRAWELLIPSEEVENT;
+        private System.EventHandler EVENT_DODRAWRECTANGLEEVENT;
+        private System.EventHandler EVENT_DODRAWROUNDRECTEVENT;
+        private System.EventHandler EVENT_DODRAWCLOSEBEZIEREVENT;
+        private System.EventHandler EVENT_DODRAWBEZIERLINEEVENT;
+        private System.EventHandler EVENT_DODRAWSTATICEVENT;
+        private System.EventHandler EVENT_DODRAWBUTTONEVENT;
+        private System.EventHandler EVENT_DODRAWIMAGE;
+        private System.EventHandler EVENT_DODRAWPORTEVENT;
+        private System.EventHandler EVENT_DRAWCUSTOMRECTEVENT;
+        private System.EventHandler EVENT_DODRAWLINKNORMALEVENT;
+        private System.EventHandler EVENT_DODRAWLINKUPRIGHTEVENT;
+        private System.EventHandler EVENT_DODRAWCORNERLINKEVENT;
+        private System.EventHandler EVENT_DODRAWBEZIERLINKEVENT;
+        private System.EventHandler EVENT_DOROTATEEVENT;
+        private _DUCCPLCEvents_RotateAngleEventHandler EVENT_ROTATEANGLEEVENT;
+        private System.EventHandler EVENT_DOCMDAUTOPANEVENT;
+        private System.EventHandler EVENT_DOEDITSPOTEVENT;
+        private System.EventHandler EVENT_SETMODIFIEDFLAGEVENT;
 
         
         /// <summary>
@@ -51,8 +51,8 @@ public partial class AxRENDALIX : AxHost {
         /// events share a field, so a handler added to one event never runs for another.
         /// </summary>
         public event System.EventHandler DoZoomToSelection {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { EVENT_DOZOOMTOSELECTION += value; }
+            remove { EVENT_DOZOOMTOSELECTION -= value; }
         }
         
         /// <summary>
@@ -60,188 +60,188 @@ public partial class AxRENDALIX : AxHost {
         /// and never unsubscribes stays reachable for as long as this control does.
         /// </summary>
         public event System.EventHandler DoShowHeaderAndFooterDlgEvent {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { EVENT_DOSHOWHEADERANDFOOTERDLGEVENT += value; }
+            remove { EVENT_DOSHOWHEADERANDFOOTERDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoShowTextDlgEvent {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { EVENT_DOSHOWTEXTDLGEVENT += value; }
+            remove { EVENT_DOSHOWTEXTDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoShowBulletsDlgEvent {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { EVENT_DOSHOWBULLETSDLGEVENT += value; }
+            remove { EVENT_DOSHOWBULLETSDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoShowLineDlgEvent {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { EVENT_DOSHOWLINEDLGEVENT += value; }
+            remove { EVENT_DOSHOWLINEDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoShowFillDlgEvent {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { EVENT_DOSHOWFILLDLGEVENT += value; }
+            remove { EVENT_DOSHOWFILLDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoShowShadowDlgEvent {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { EVENT_DOSHOWSHADOWDLGEVENT += value; }
+            remove { EVENT_DOSHOWSHADOWDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoShowEventDlgEvent {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { EVENT_DOSHOWEVENTDLGEVENT += value; }
+            remove { EVENT_DOSHOWEVENTDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoShowCustomDlgEvent {
-            add { co += value; }
-            remove { co -= value; }
+            add { EVENT_DOSHOWCUSTOMDLGEVENT += value; }
+            remove { EVENT_DOSHOWCUSTOMDLGEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawSelectEvent {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { EVENT_DODRAWSELECTEVENT += value; }
+            remove { EVENT_DODRAWSELECTEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawLineEvent {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { EVENT_DODRAWLINEEVENT += value; }
+            remove { EVENT_DODRAWLINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawArrowLineEvent {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { EVENT_DODRAWARROWLINEEVENT += value; }
+            remove { EVENT_DODRAWARROWLINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawCrossLineEvent {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { EVENT_DODRAWCROSSLINEEVENT += value; }
+            remove { EVENT_DODRAWCROSSLINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawArrowBezierLineEvent {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { EVENT_DODRAWARROWBEZIERLINEEVENT += value; }
+            remove { EVENT_DODRAWARROWBEZIERLINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawDimLineEvent {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { EVENT_DODRAWDIMLINEEVENT += value; }
+            remove { EVENT_DODRAWDIMLINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawFreeLineEvent {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { EVENT_DODRAWFREELINEEVENT += value; }
+            remove { EVENT_DODRAWFREELINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawFreeCloseLineEvent {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { EVENT_DODRAWFREECLOSELINEEVENT += value; }
+            remove { EVENT_DODRAWFREECLOSELINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawPolyLineEvent {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { EVENT_DODRAWPOLYLINEEVENT += value; }
+            remove { EVENT_DODRAWPOLYLINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawPolygonEvent {
-            add { da += value; }
-            remove { da -= value; }
+            add { EVENT_DODRAWPOLYGONEVENT += value; }
+            remove { EVENT_DODRAWPOLYGONEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawEllipseEvent {
-            add { db += value; }
-            remove { db -= value; }
+            add { EVENT_DODRAWELLIPSEEVENT += value; }
+            remove { EVENT_DODRAWELLIPSEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawRectangleEvent {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { EVENT_DODRAWRECTANGLEEVENT += value; }
+            remove { EVENT_DODRAWRECTANGLEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawRoundRectEvent {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { EVENT_DODRAWROUNDRECTEVENT += value; }
+            remove { EVENT_DODRAWROUNDRECTEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawCloseBezierEvent {
-            add { de += value; }
-            remove { de -= value; }
+            add { EVENT_DODRAWCLOSEBEZIEREVENT += value; }
+            remove { EVENT_DODRAWCLOSEBEZIEREVENT -= value; }
         }
         
         public event System.EventHandler DoDrawBezierLineEvent {
-            add { df += value; }
-            remove { df -= value; }
+            add { EVENT_DODRAWBEZIERLINEEVENT += value; }
+            remove { EVENT_DODRAWBEZIERLINEEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawStaticEvent {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { EVENT_DODRAWSTATICEVENT += value; }
+            remove { EVENT_DODRAWSTATICEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawButtonEvent {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { EVENT_DODRAWBUTTONEVENT += value; }
+            remove { EVENT_DODRAWBUTTONEVENT -= value; }
         }
 
         public event System.EventHandler DoDrawImage {
-            add { di += value; }
-            remove { di -= value; }
+            add { EVENT_DODRAWIMAGE += value; }
+            remove { EVENT_DODRAWIMAGE -= value; }
         }
         
         public event System.EventHandler DoDrawPortEvent {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { EVENT_DODRAWPORTEVENT += value; }
+            remove { EVENT_DODRAWPORTEVENT -= value; }
         }
         
         public event System.EventHandler DrawCustomRectEvent {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { EVENT_DRAWCUSTOMRECTEVENT += value; }
+            remove { EVENT_DRAWCUSTOMRECTEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawLinkNormalEvent {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { EVENT_DODRAWLINKNORMALEVENT += value; }
+            remove { EVENT_DODRAWLINKNORMALEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawLinkUpRightEvent {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { EVENT_DODRAWLINKUPRIGHTEVENT += value; }
+            remove { EVENT_DODRAWLINKUPRIGHTEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawCornerLinkEvent {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { EVENT_DODRAWCORNERLINKEVENT += value; }
+            remove { EVENT_DODRAWCORNERLINKEVENT -= value; }
         }
         
         public event System.EventHandler DoDrawBezierLinkEvent {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { EVENT_DODRAWBEZIERLINKEVENT += value; }
+            remove { EVENT_DODRAWBEZIERLINKEVENT -= value; }
         }
         
         public event System.EventHandler DoRotateEvent {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { EVENT_DOROTATEEVENT += value; }
+            remove { EVENT_DOROTATEEVENT -= value; }
         }
 
         /// <summary>
         /// This is the only event here not typed as System.EventHandler, so handlers must match
-        /// _DUCCPLCEvents_RotateAngleEventHandler. It is kept in dr, apart from DoRotateEvent in
-        /// dq, so subscribing to one does not subscribe to the other.
+        /// _DUCCPLCEvents_RotateAngleEventHandler. It is kept in EVENT_ROTATEANGLEEVENT, apart from DoRotateEvent in
+        /// EVENT_DOROTATEEVENT, so subscribing to one does not subscribe to the other.
         /// </summary>
         public event _DUCCPLCEvents_RotateAngleEventHandler RotateAngleEvent {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { EVENT_ROTATEANGLEEVENT += value; }
+            remove { EVENT_ROTATEANGLEEVENT -= value; }
         }
         
         public event System.EventHandler DoCmdAutoPanEvent {
-            add { ds += value; }
-            remove { ds -= value; }
+            add { EVENT_DOCMDAUTOPANEVENT += value; }
+            remove { EVENT_DOCMDAUTOPANEVENT -= value; }
         }
         
         public event System.EventHandler DoEditSpotEvent {
-            add { dt += value; }
-            remove { dt -= value; }
+            add { EVENT_DOEDITSPOTEVENT += value; }
+            remove { EVENT_DOEDITSPOTEVENT -= value; }
         }
         
         /// <summary>
@@ -250,8 +250,8 @@ public partial class AxRENDALIX : AxHost {
         /// only handlers added so far.
         /// </summary>
         public event System.EventHandler SetModifiedFlagEvent {
-            add { du += value; }
-            remove { du -= value; }
+            add { EVENT_SETMODIFIEDFLAGEVENT += value; }
+            remove { EVENT_SETMODIFIEDFLAGEVENT -= value; }
         }
     }
 }

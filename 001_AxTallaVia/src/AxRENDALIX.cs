@@ -15,32 +15,32 @@ namespace AxTallaVia
         {
         }
 
-        private System.EventHandler v;
-        private System.EventHandler w;
-        private System.EventHandler z;
-        private System.EventHandler aa;
-        private _DUCCPLCEvents_AfterAddShapeEventHandler ab;
-        private _DUCCPLCEvents_BeforeRemoveShapeEventHandler ac;
-        private _DUCCPLCEvents_ActionDoneEventHandler ad;
-        private _DUCCPLCEvents_BeforeDragShapeEventHandler ae;
-        private _DUCCPLCEvents_BeforeShapeDropEventHandler af;
-        private _DUCCPLCEvents_BeforeDeleteShapeEventHandler ag;
-        private _DUCCPLCEvents_BeforeChangeLinkPortEventHandler ah;
-        private _DUCCPLCEvents_BeforeLinkAddedEventHandler ai;
-        private _DUCCPLCEvents_BeforeDrawLinkEventHandler aj;
-        private _DUCCPLCEvents_BeforeLinkCreatedEventHandler ak;
-        private _DUCCPLCEvents_AllowEditingEventHandler al;
-        private System.EventHandler am;
-        private _DUCCPLCEvents_AfterTextEnterEventHandler an;
-        private _DUCCPLCEvents_ButtonClickedEventHandler ao;
-        private _DUCCPLCEvents_InitLinkShapeEventHandler ap;
-        private System.EventHandler aq;
-        private _DUCCPLCEvents_BeforeDrawToImageEventHandler ar;
-        private _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler at;
-        private _DUCCPLCEvents_ButtonClickDownEventEventHandler au;
-        private _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler av;
-        private _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler aw;
-        private _DUCCPLCEvents_ProcessKeysEventHandler ax;
+        private System.EventHandler EVENT_AFTERDELETEPOINT;
+        private System.EventHandler EVENT_AFTERREMOVESHAPE;
+        private System.EventHandler EVENT_AFTERRESIZESHAPE;
+        private System.EventHandler EVENT_AFTERROTATESHAPE;
+        private _DUCCPLCEvents_AfterAddShapeEventHandler EVENT_AFTERADDSHAPE;
+        private _DUCCPLCEvents_BeforeRemoveShapeEventHandler EVENT_BEFOREREMOVESHAPE;
+        private _DUCCPLCEvents_ActionDoneEventHandler EVENT_ACTIONDONE;
+        private _DUCCPLCEvents_BeforeDragShapeEventHandler EVENT_BEFOREDRAGSHAPE;
+        private _DUCCPLCEvents_BeforeShapeDropEventHandler EVENT_BEFORESHAPEDROP;
+        private _DUCCPLCEvents_BeforeDeleteShapeEventHandler EVENT_BEFOREDELETESHAPE;
+        private _DUCCPLCEvents_BeforeChangeLinkPortEventHandler EVENT_BEFORECHANGELINKPORT;
+        private _DUCCPLCEvents_BeforeLinkAddedEventHandler EVENT_BEFORELINKADDED;
+        private _DUCCPLCEvents_BeforeDrawLinkEventHandler EVENT_BEFOREDRAWLINK;
+        private _DUCCPLCEvents_BeforeLinkCreatedEventHandler EVENT_BEFORELINKCREATED;
+        private _DUCCPLCEvents_AllowEditingEventHandler EVENT_ALLOWEDITING;
+        private System.EventHandler EVENT_DOCMODIFIED;
+        private _DUCCPLCEvents_AfterTextEnterEventHandler EVENT_AFTERTEXTENTER;
+        private _DUCCPLCEvents_ButtonClickedEventHandler EVENT_BUTTONCLICKED;
+        private _DUCCPLCEvents_InitLinkShapeEventHandler EVENT_INITLINKSHAPE;
+        private System.EventHandler EVENT_DOSHOWPROTDLGEVENT;
+        private _DUCCPLCEvents_BeforeDrawToImageEventHandler EVENT_BEFOREDRAWTOIMAGE;
+        private _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler EVENT_BEFOREDOUBLECLICKONSHAPE;
+        private _DUCCPLCEvents_ButtonClickDownEventEventHandler EVENT_BUTTONCLICKDOWNEVENT;
+        private _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler EVENT_RUNTIMEDOUBLECLICKONSHAPE;
+        private _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler EVENT_RUNTIMERBUTTONCLICKONSHAPE;
+        private _DUCCPLCEvents_ProcessKeysEventHandler EVENT_PROCESSKEYS;
 
 
 
@@ -54,7 +54,7 @@ namespace AxTallaVia
             {
                 // This read is only a starting guess. A stale value costs one extra pass, because
                 // the exchange below rejects it.
-                System.EventHandler handler = v;
+                System.EventHandler handler = EVENT_AFTERDELETEPOINT;
                 // Holds the exact instance the new list is built from. The exchange and the loop
                 // test compare against this reference, not against its contents.
                 System.EventHandler handler2;
@@ -65,7 +65,7 @@ namespace AxTallaVia
                 do
                 {
                     // Later passes start from the value the failed exchange returned, which is
-                    // already current, rather than reading v again.
+                    // already current, rather than reading EVENT_AFTERDELETEPOINT again.
                     handler2 = handler;
                     // Delegates are immutable, so Combine returns a new list and leaves the
                     // snapshot untouched for the comparison. For the first subscriber,
@@ -74,11 +74,11 @@ namespace AxTallaVia
                     // changes nothing. Adding the same handler twice keeps both entries, and it
                     // then runs twice.
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-                    // Stores handler3 only if v still holds the very instance copied into
-                    // handler2, and returns whatever v held at that moment. If another thread
+                    // Stores handler3 only if EVENT_AFTERDELETEPOINT still holds the very instance copied into
+                    // handler2, and returns whatever EVENT_AFTERDELETEPOINT held at that moment. If another thread
                     // subscribed or unsubscribed in between, the return differs and the loop
                     // rebuilds from that newer list, so neither change overwrites the other.
-                    handler = System.Threading.Interlocked.CompareExchange(ref v, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERDELETEPOINT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -87,7 +87,7 @@ namespace AxTallaVia
             remove
             {
                 // A stale starting value is corrected by the failed exchange, exactly as in add.
-                System.EventHandler handler = v;
+                System.EventHandler handler = EVENT_AFTERDELETEPOINT;
                 System.EventHandler handler2;
                 do
                 {
@@ -99,7 +99,7 @@ namespace AxTallaVia
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
                     // A failed exchange here means the list changed underneath. The removal is
                     // then redone against the newer list, so a handler added meanwhile is kept.
-                    handler = System.Threading.Interlocked.CompareExchange(ref v, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERDELETEPOINT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -108,31 +108,31 @@ namespace AxTallaVia
         // 事件：AfterRemoveShape 
         public event System.EventHandler AfterRemoveShape
         {
-            // Same retry loop as AfterDeletePoint, over w. A handler added here runs once per time
+            // Same retry loop as AfterDeletePoint, over EVENT_AFTERREMOVESHAPE. A handler added here runs once per time
             // it was added.
             add
             {
-                System.EventHandler handler = w;
+                System.EventHandler handler = EVENT_AFTERREMOVESHAPE;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref w, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERREMOVESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Unsubscribing a handler not in w leaves w as the same instance, so the loop ends
+            // Unsubscribing a handler not in EVENT_AFTERREMOVESHAPE leaves EVENT_AFTERREMOVESHAPE as the same instance, so the loop ends
             // after one pass.
             remove
             {
-                System.EventHandler handler = w;
+                System.EventHandler handler = EVENT_AFTERREMOVESHAPE;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref w, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERREMOVESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -141,29 +141,29 @@ namespace AxTallaVia
         // 事件：AfterResizeShape 
         public event System.EventHandler AfterResizeShape
         {
-            // Same retry loop, over z. Concurrent subscribers from several threads are all kept.
+            // Same retry loop, over EVENT_AFTERRESIZESHAPE. Concurrent subscribers from several threads are all kept.
             add
             {
-                System.EventHandler handler = z;
+                System.EventHandler handler = EVENT_AFTERRESIZESHAPE;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref z, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERRESIZESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removing the last handler from z leaves it null, not an empty list.
+            // Removing the last handler from EVENT_AFTERRESIZESHAPE leaves it null, not an empty list.
             remove
             {
-                System.EventHandler handler = z;
+                System.EventHandler handler = EVENT_AFTERRESIZESHAPE;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref z, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERRESIZESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -172,30 +172,30 @@ namespace AxTallaVia
         // 事件：AfterRotateShape 
         public event System.EventHandler AfterRotateShape
         {
-            // Same retry loop, over aa. Combining with a null value adds nothing.
+            // Same retry loop, over EVENT_AFTERROTATESHAPE. Combining with a null value adds nothing.
             add
             {
-                System.EventHandler handler = aa;
+                System.EventHandler handler = EVENT_AFTERROTATESHAPE;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aa, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERROTATESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Same rules as the other remove accessors. Only the last matching entry in aa is
+            // Same rules as the other remove accessors. Only the last matching entry in EVENT_AFTERROTATESHAPE is
             // dropped.
             remove
             {
-                System.EventHandler handler = aa;
+                System.EventHandler handler = EVENT_AFTERROTATESHAPE;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aa, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERROTATESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -205,10 +205,10 @@ namespace AxTallaVia
         public event _DUCCPLCEvents_AfterAddShapeEventHandler AfterAddShape
         {
             // Typed event. Only _DUCCPLCEvents_AfterAddShapeEventHandler instances can be combined
-            // into ab, so mixed delegate types never meet in one list.
+            // into EVENT_AFTERADDSHAPE, so mixed delegate types never meet in one list.
             add
             {
-                _DUCCPLCEvents_AfterAddShapeEventHandler handler = ab;
+                _DUCCPLCEvents_AfterAddShapeEventHandler handler = EVENT_AFTERADDSHAPE;
                 _DUCCPLCEvents_AfterAddShapeEventHandler handler2;
                 do
                 {
@@ -217,13 +217,13 @@ namespace AxTallaVia
                     // Combine returns Delegate. It cannot fail, since both operands have this type
                     // or are null.
                     _DUCCPLCEvents_AfterAddShapeEventHandler handler3 = (_DUCCPLCEvents_AfterAddShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ab, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERADDSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_AfterAddShapeEventHandler handler = ab;
+                _DUCCPLCEvents_AfterAddShapeEventHandler handler = EVENT_AFTERADDSHAPE;
                 _DUCCPLCEvents_AfterAddShapeEventHandler handler2;
                 do
                 {
@@ -231,7 +231,7 @@ namespace AxTallaVia
                     // Same cast reasoning as in add. A null result, once the last handler is gone,
                     // casts without error.
                     _DUCCPLCEvents_AfterAddShapeEventHandler handler3 = (_DUCCPLCEvents_AfterAddShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ab, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERADDSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -240,29 +240,29 @@ namespace AxTallaVia
         // 事件：BeforeRemoveShape 
         public event _DUCCPLCEvents_BeforeRemoveShapeEventHandler BeforeRemoveShape
         {
-            // Same retry loop, over ac, with the typed-cast rule described for AfterAddShape.
+            // Same retry loop, over EVENT_BEFOREREMOVESHAPE, with the typed-cast rule described for AfterAddShape.
             add
             {
-                _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler = ac;
+                _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler = EVENT_BEFOREREMOVESHAPE;
                 _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeRemoveShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ac, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREREMOVESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // Removal from ac leaves other handlers and their order intact.
+            // Removal from EVENT_BEFOREREMOVESHAPE leaves other handlers and their order intact.
             remove
             {
-                _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler = ac;
+                _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler = EVENT_BEFOREREMOVESHAPE;
                 _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeRemoveShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeRemoveShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ac, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREREMOVESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -271,29 +271,29 @@ namespace AxTallaVia
         // 事件：ActionDone 
         public event _DUCCPLCEvents_ActionDoneEventHandler ActionDone
         {
-            // Same retry loop, over ad. A duplicate subscription makes the handler run twice.
+            // Same retry loop, over EVENT_ACTIONDONE. A duplicate subscription makes the handler run twice.
             add
             {
-                _DUCCPLCEvents_ActionDoneEventHandler handler = ad;
+                _DUCCPLCEvents_ActionDoneEventHandler handler = EVENT_ACTIONDONE;
                 _DUCCPLCEvents_ActionDoneEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ActionDoneEventHandler handler3 = (_DUCCPLCEvents_ActionDoneEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ad, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_ACTIONDONE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
-            // One remove call undoes one add call on ad, not every copy.
+            // One remove call undoes one add call on EVENT_ACTIONDONE, not every copy.
             remove
             {
-                _DUCCPLCEvents_ActionDoneEventHandler handler = ad;
+                _DUCCPLCEvents_ActionDoneEventHandler handler = EVENT_ACTIONDONE;
                 _DUCCPLCEvents_ActionDoneEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ActionDoneEventHandler handler3 = (_DUCCPLCEvents_ActionDoneEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ad, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_ACTIONDONE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -302,28 +302,28 @@ namespace AxTallaVia
         // 事件：BeforeDragShape 
         public event _DUCCPLCEvents_BeforeDragShapeEventHandler BeforeDragShape
         {
-            // Same retry loop, over ae, with typed casts as in AfterAddShape.
+            // Same retry loop, over EVENT_BEFOREDRAGSHAPE, with typed casts as in AfterAddShape.
             add
             {
-                _DUCCPLCEvents_BeforeDragShapeEventHandler handler = ae;
+                _DUCCPLCEvents_BeforeDragShapeEventHandler handler = EVENT_BEFOREDRAGSHAPE;
                 _DUCCPLCEvents_BeforeDragShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDragShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeDragShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ae, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDRAGSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeDragShapeEventHandler handler = ae;
+                _DUCCPLCEvents_BeforeDragShapeEventHandler handler = EVENT_BEFOREDRAGSHAPE;
                 _DUCCPLCEvents_BeforeDragShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDragShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeDragShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ae, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDRAGSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -332,28 +332,28 @@ namespace AxTallaVia
         // 事件：BeforeShapeDrop 
         public event _DUCCPLCEvents_BeforeShapeDropEventHandler BeforeShapeDrop
         {
-            // Same retry loop, over af. Subscribing null is ignored.
+            // Same retry loop, over EVENT_BEFORESHAPEDROP. Subscribing null is ignored.
             add
             {
-                _DUCCPLCEvents_BeforeShapeDropEventHandler handler = af;
+                _DUCCPLCEvents_BeforeShapeDropEventHandler handler = EVENT_BEFORESHAPEDROP;
                 _DUCCPLCEvents_BeforeShapeDropEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeShapeDropEventHandler handler3 = (_DUCCPLCEvents_BeforeShapeDropEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref af, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORESHAPEDROP, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeShapeDropEventHandler handler = af;
+                _DUCCPLCEvents_BeforeShapeDropEventHandler handler = EVENT_BEFORESHAPEDROP;
                 _DUCCPLCEvents_BeforeShapeDropEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeShapeDropEventHandler handler3 = (_DUCCPLCEvents_BeforeShapeDropEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref af, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORESHAPEDROP, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -362,28 +362,28 @@ namespace AxTallaVia
         // 事件：BeforeDeleteShape 
         public event _DUCCPLCEvents_BeforeDeleteShapeEventHandler BeforeDeleteShape
         {
-            // Same retry loop, over ag.
+            // Same retry loop, over EVENT_BEFOREDELETESHAPE.
             add
             {
-                _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler = ag;
+                _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler = EVENT_BEFOREDELETESHAPE;
                 _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeDeleteShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ag, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDELETESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler = ag;
+                _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler = EVENT_BEFOREDELETESHAPE;
                 _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDeleteShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeDeleteShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ag, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDELETESHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -392,29 +392,29 @@ namespace AxTallaVia
         // 事件：BeforeChangeLinkPort 
         public event _DUCCPLCEvents_BeforeChangeLinkPortEventHandler BeforeChangeLinkPort
         {
-            // Same retry loop, over ah. Each pass builds a new list; the old one is never
+            // Same retry loop, over EVENT_BEFORECHANGELINKPORT. Each pass builds a new list; the old one is never
             // modified.
             add
             {
-                _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler = ah;
+                _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler = EVENT_BEFORECHANGELINKPORT;
                 _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler3 = (_DUCCPLCEvents_BeforeChangeLinkPortEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ah, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORECHANGELINKPORT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler = ah;
+                _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler = EVENT_BEFORECHANGELINKPORT;
                 _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeChangeLinkPortEventHandler handler3 = (_DUCCPLCEvents_BeforeChangeLinkPortEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ah, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORECHANGELINKPORT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -423,28 +423,28 @@ namespace AxTallaVia
         // 事件：BeforeLinkAdded 
         public event _DUCCPLCEvents_BeforeLinkAddedEventHandler BeforeLinkAdded
         {
-            // Same retry loop, over ai.
+            // Same retry loop, over EVENT_BEFORELINKADDED.
             add
             {
-                _DUCCPLCEvents_BeforeLinkAddedEventHandler handler = ai;
+                _DUCCPLCEvents_BeforeLinkAddedEventHandler handler = EVENT_BEFORELINKADDED;
                 _DUCCPLCEvents_BeforeLinkAddedEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeLinkAddedEventHandler handler3 = (_DUCCPLCEvents_BeforeLinkAddedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ai, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORELINKADDED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeLinkAddedEventHandler handler = ai;
+                _DUCCPLCEvents_BeforeLinkAddedEventHandler handler = EVENT_BEFORELINKADDED;
                 _DUCCPLCEvents_BeforeLinkAddedEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeLinkAddedEventHandler handler3 = (_DUCCPLCEvents_BeforeLinkAddedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ai, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORELINKADDED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -453,28 +453,28 @@ namespace AxTallaVia
         // 事件：BeforeDrawLink 
         public event _DUCCPLCEvents_BeforeDrawLinkEventHandler BeforeDrawLink
         {
-            // Same retry loop, over aj.
+            // Same retry loop, over EVENT_BEFOREDRAWLINK.
             add
             {
-                _DUCCPLCEvents_BeforeDrawLinkEventHandler handler = aj;
+                _DUCCPLCEvents_BeforeDrawLinkEventHandler handler = EVENT_BEFOREDRAWLINK;
                 _DUCCPLCEvents_BeforeDrawLinkEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDrawLinkEventHandler handler3 = (_DUCCPLCEvents_BeforeDrawLinkEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDRAWLINK, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeDrawLinkEventHandler handler = aj;
+                _DUCCPLCEvents_BeforeDrawLinkEventHandler handler = EVENT_BEFOREDRAWLINK;
                 _DUCCPLCEvents_BeforeDrawLinkEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDrawLinkEventHandler handler3 = (_DUCCPLCEvents_BeforeDrawLinkEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aj, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDRAWLINK, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -483,28 +483,28 @@ namespace AxTallaVia
         // 事件：BeforeLinkCreated 
         public event _DUCCPLCEvents_BeforeLinkCreatedEventHandler BeforeLinkCreated
         {
-            // Same retry loop, over ak.
+            // Same retry loop, over EVENT_BEFORELINKCREATED.
             add
             {
-                _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler = ak;
+                _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler = EVENT_BEFORELINKCREATED;
                 _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler3 = (_DUCCPLCEvents_BeforeLinkCreatedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ak, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORELINKCREATED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler = ak;
+                _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler = EVENT_BEFORELINKCREATED;
                 _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeLinkCreatedEventHandler handler3 = (_DUCCPLCEvents_BeforeLinkCreatedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ak, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFORELINKCREATED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -513,28 +513,28 @@ namespace AxTallaVia
         // 事件：AllowEditing 
         public event _DUCCPLCEvents_AllowEditingEventHandler AllowEditing
         {
-            // Same retry loop, over al, with typed casts as in AfterAddShape.
+            // Same retry loop, over EVENT_ALLOWEDITING, with typed casts as in AfterAddShape.
             add
             {
-                _DUCCPLCEvents_AllowEditingEventHandler handler = al;
+                _DUCCPLCEvents_AllowEditingEventHandler handler = EVENT_ALLOWEDITING;
                 _DUCCPLCEvents_AllowEditingEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_AllowEditingEventHandler handler3 = (_DUCCPLCEvents_AllowEditingEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref al, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_ALLOWEDITING, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_AllowEditingEventHandler handler = al;
+                _DUCCPLCEvents_AllowEditingEventHandler handler = EVENT_ALLOWEDITING;
                 _DUCCPLCEvents_AllowEditingEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_AllowEditingEventHandler handler3 = (_DUCCPLCEvents_AllowEditingEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref al, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_ALLOWEDITING, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -546,25 +546,25 @@ namespace AxTallaVia
             // Untyped System.EventHandler like AfterDeletePoint, so the cast cannot fail.
             add
             {
-                System.EventHandler handler = am;
+                System.EventHandler handler = EVENT_DOCMODIFIED;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref am, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_DOCMODIFIED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                System.EventHandler handler = am;
+                System.EventHandler handler = EVENT_DOCMODIFIED;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref am, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_DOCMODIFIED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -573,28 +573,28 @@ namespace AxTallaVia
         // 事件：AfterTextEnter 
         public event _DUCCPLCEvents_AfterTextEnterEventHandler AfterTextEnter
         {
-            // Same retry loop, over an.
+            // Same retry loop, over EVENT_AFTERTEXTENTER.
             add
             {
-                _DUCCPLCEvents_AfterTextEnterEventHandler handler = an;
+                _DUCCPLCEvents_AfterTextEnterEventHandler handler = EVENT_AFTERTEXTENTER;
                 _DUCCPLCEvents_AfterTextEnterEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_AfterTextEnterEventHandler handler3 = (_DUCCPLCEvents_AfterTextEnterEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref an, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERTEXTENTER, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_AfterTextEnterEventHandler handler = an;
+                _DUCCPLCEvents_AfterTextEnterEventHandler handler = EVENT_AFTERTEXTENTER;
                 _DUCCPLCEvents_AfterTextEnterEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_AfterTextEnterEventHandler handler3 = (_DUCCPLCEvents_AfterTextEnterEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref an, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_AFTERTEXTENTER, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -603,29 +603,29 @@ namespace AxTallaVia
         // 事件：ButtonClicked 
         public event _DUCCPLCEvents_ButtonClickedEventHandler ButtonClicked
         {
-            // Same retry loop, over ao. Handlers run in the order they were added, since Combine
+            // Same retry loop, over EVENT_BUTTONCLICKED. Handlers run in the order they were added, since Combine
             // appends.
             add
             {
-                _DUCCPLCEvents_ButtonClickedEventHandler handler = ao;
+                _DUCCPLCEvents_ButtonClickedEventHandler handler = EVENT_BUTTONCLICKED;
                 _DUCCPLCEvents_ButtonClickedEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ButtonClickedEventHandler handler3 = (_DUCCPLCEvents_ButtonClickedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ao, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BUTTONCLICKED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_ButtonClickedEventHandler handler = ao;
+                _DUCCPLCEvents_ButtonClickedEventHandler handler = EVENT_BUTTONCLICKED;
                 _DUCCPLCEvents_ButtonClickedEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ButtonClickedEventHandler handler3 = (_DUCCPLCEvents_ButtonClickedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ao, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BUTTONCLICKED, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -634,28 +634,28 @@ namespace AxTallaVia
         // 事件：InitLinkShape 
         public event _DUCCPLCEvents_InitLinkShapeEventHandler InitLinkShape
         {
-            // Same retry loop, over ap.
+            // Same retry loop, over EVENT_INITLINKSHAPE.
             add
             {
-                _DUCCPLCEvents_InitLinkShapeEventHandler handler = ap;
+                _DUCCPLCEvents_InitLinkShapeEventHandler handler = EVENT_INITLINKSHAPE;
                 _DUCCPLCEvents_InitLinkShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_InitLinkShapeEventHandler handler3 = (_DUCCPLCEvents_InitLinkShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ap, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_INITLINKSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_InitLinkShapeEventHandler handler = ap;
+                _DUCCPLCEvents_InitLinkShapeEventHandler handler = EVENT_INITLINKSHAPE;
                 _DUCCPLCEvents_InitLinkShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_InitLinkShapeEventHandler handler3 = (_DUCCPLCEvents_InitLinkShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ap, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_INITLINKSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -664,28 +664,28 @@ namespace AxTallaVia
         // 事件：DoShowProtDlgEvent 
         public event System.EventHandler DoShowProtDlgEvent
         {
-            // Untyped System.EventHandler; same retry loop, over aq.
+            // Untyped System.EventHandler; same retry loop, over EVENT_DOSHOWPROTDLGEVENT.
             add
             {
-                System.EventHandler handler = aq;
+                System.EventHandler handler = EVENT_DOSHOWPROTDLGEVENT;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_DOSHOWPROTDLGEVENT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                System.EventHandler handler = aq;
+                System.EventHandler handler = EVENT_DOSHOWPROTDLGEVENT;
                 System.EventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     System.EventHandler handler3 = (System.EventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aq, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_DOSHOWPROTDLGEVENT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -694,28 +694,28 @@ namespace AxTallaVia
         // 事件：BeforeDrawToImage 
         public event _DUCCPLCEvents_BeforeDrawToImageEventHandler BeforeDrawToImage
         {
-            // Same retry loop, over ar.
+            // Same retry loop, over EVENT_BEFOREDRAWTOIMAGE.
             add
             {
-                _DUCCPLCEvents_BeforeDrawToImageEventHandler handler = ar;
+                _DUCCPLCEvents_BeforeDrawToImageEventHandler handler = EVENT_BEFOREDRAWTOIMAGE;
                 _DUCCPLCEvents_BeforeDrawToImageEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDrawToImageEventHandler handler3 = (_DUCCPLCEvents_BeforeDrawToImageEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ar, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDRAWTOIMAGE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeDrawToImageEventHandler handler = ar;
+                _DUCCPLCEvents_BeforeDrawToImageEventHandler handler = EVENT_BEFOREDRAWTOIMAGE;
                 _DUCCPLCEvents_BeforeDrawToImageEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDrawToImageEventHandler handler3 = (_DUCCPLCEvents_BeforeDrawToImageEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ar, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDRAWTOIMAGE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -724,28 +724,28 @@ namespace AxTallaVia
         // 事件：BeforeDoubleClickOnShape 
         public event _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler BeforeDoubleClickOnShape
         {
-            // Same retry loop, over at.
+            // Same retry loop, over EVENT_BEFOREDOUBLECLICKONSHAPE.
             add
             {
-                _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler = at;
+                _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler = EVENT_BEFOREDOUBLECLICKONSHAPE;
                 _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref at, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDOUBLECLICKONSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler = at;
+                _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler = EVENT_BEFOREDOUBLECLICKONSHAPE;
                 _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_BeforeDoubleClickOnShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref at, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BEFOREDOUBLECLICKONSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -754,28 +754,28 @@ namespace AxTallaVia
         // 事件：ButtonClickDownEvent 
         public event _DUCCPLCEvents_ButtonClickDownEventEventHandler ButtonClickDownEvent
         {
-            // Same retry loop, over au.
+            // Same retry loop, over EVENT_BUTTONCLICKDOWNEVENT.
             add
             {
-                _DUCCPLCEvents_ButtonClickDownEventEventHandler handler = au;
+                _DUCCPLCEvents_ButtonClickDownEventEventHandler handler = EVENT_BUTTONCLICKDOWNEVENT;
                 _DUCCPLCEvents_ButtonClickDownEventEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ButtonClickDownEventEventHandler handler3 = (_DUCCPLCEvents_ButtonClickDownEventEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref au, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BUTTONCLICKDOWNEVENT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_ButtonClickDownEventEventHandler handler = au;
+                _DUCCPLCEvents_ButtonClickDownEventEventHandler handler = EVENT_BUTTONCLICKDOWNEVENT;
                 _DUCCPLCEvents_ButtonClickDownEventEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ButtonClickDownEventEventHandler handler3 = (_DUCCPLCEvents_ButtonClickDownEventEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref au, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_BUTTONCLICKDOWNEVENT, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -784,28 +784,28 @@ namespace AxTallaVia
         // 事件：RunTimeDoubleClickOnShape 
         public event _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler RunTimeDoubleClickOnShape
         {
-            // Same retry loop, over av.
+            // Same retry loop, over EVENT_RUNTIMEDOUBLECLICKONSHAPE.
             add
             {
-                _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler = av;
+                _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler = EVENT_RUNTIMEDOUBLECLICKONSHAPE;
                 _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref av, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_RUNTIMEDOUBLECLICKONSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler = av;
+                _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler = EVENT_RUNTIMEDOUBLECLICKONSHAPE;
                 _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_RunTimeDoubleClickOnShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref av, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_RUNTIMEDOUBLECLICKONSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -814,28 +814,28 @@ namespace AxTallaVia
         // 事件：RunTimeRButtonClickOnShape 
         public event _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler RunTimeRButtonClickOnShape
         {
-            // Same retry loop, over aw.
+            // Same retry loop, over EVENT_RUNTIMERBUTTONCLICKONSHAPE.
             add
             {
-                _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler = aw;
+                _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler = EVENT_RUNTIMERBUTTONCLICKONSHAPE;
                 _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_RUNTIMERBUTTONCLICKONSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler = aw;
+                _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler = EVENT_RUNTIMERBUTTONCLICKONSHAPE;
                 _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler handler3 = (_DUCCPLCEvents_RunTimeRButtonClickOnShapeEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref aw, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_RUNTIMERBUTTONCLICKONSHAPE, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
@@ -844,28 +844,28 @@ namespace AxTallaVia
         // 事件：ProcessKeys 
         public event _DUCCPLCEvents_ProcessKeysEventHandler ProcessKeys
         {
-            // Same retry loop, over ax. Removing a handler never added leaves ax untouched.
+            // Same retry loop, over EVENT_PROCESSKEYS. Removing a handler never added leaves EVENT_PROCESSKEYS untouched.
             add
             {
-                _DUCCPLCEvents_ProcessKeysEventHandler handler = ax;
+                _DUCCPLCEvents_ProcessKeysEventHandler handler = EVENT_PROCESSKEYS;
                 _DUCCPLCEvents_ProcessKeysEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ProcessKeysEventHandler handler3 = (_DUCCPLCEvents_ProcessKeysEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ax, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_PROCESSKEYS, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
             remove
             {
-                _DUCCPLCEvents_ProcessKeysEventHandler handler = ax;
+                _DUCCPLCEvents_ProcessKeysEventHandler handler = EVENT_PROCESSKEYS;
                 _DUCCPLCEvents_ProcessKeysEventHandler handler2;
                 do
                 {
                     handler2 = handler;
                     _DUCCPLCEvents_ProcessKeysEventHandler handler3 = (_DUCCPLCEvents_ProcessKeysEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ax, handler3, handler2);
+                    handler = System.Threading.Interlocked.CompareExchange(ref EVENT_PROCESSKEYS, handler3, handler2);
                 }
                 while ((object)handler != (object)handler2);
             }
