@@ -140,8 +140,7 @@ namespace AxTallaVia
             }
             // The selection count comes straight from the control with no caching, so each call
             // asks it again.
-            int retVal = this.ocx.GetTotalSelect();
-            return retVal;
+            return this.ocx.GetTotalSelect();
         }
         
         /// <summary>
@@ -230,8 +229,7 @@ namespace AxTallaVia
             }
             // The sbyte comes back unchanged, so callers compare it themselves instead of getting
             // a bool.
-            sbyte retVal = this.ocx.GetModifiedFlag();
-            return retVal;
+            return this.ocx.GetModifiedFlag();
         }
         
         /// <summary>
@@ -246,8 +244,7 @@ namespace AxTallaVia
             // The point is passed straight to the control with no coordinate conversion here, so
             // the caller must use the coordinate space the control expects. The int result is
             // returned as the control gives it.
-            int retVal = this.ocx.HitTest(xPoint, yPoint);
-            return retVal;
+            return this.ocx.HitTest(xPoint, yPoint);
         }
         
         /// <summary>
@@ -261,8 +258,7 @@ namespace AxTallaVia
             }
             // Same as HitTest: the coordinates are passed unchanged and the control's int result
             // is returned as is.
-            int retVal = this.ocx.HitTestPort(xPoint, yPoint);
-            return retVal;
+            return this.ocx.HitTestPort(xPoint, yPoint);
         }
         
         /// <summary>
@@ -275,8 +271,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("GetCompsCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The component count is read fresh from the control on every call.
-            int retVal = this.ocx.GetCompsCount();
-            return retVal;
+            return this.ocx.GetCompsCount();
         }
         
         /// <summary>
@@ -364,8 +359,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetGridX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetGridX();
-            return retVal;
+            return this.ocx.GetGridX();
         }
         
         /// <summary>
@@ -391,8 +385,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetGridY", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetGridY();
-            return retVal;
+            return this.ocx.GetGridY();
         }
         
         /// <summary>
@@ -417,8 +410,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetBkColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetBkColor();
-            return retVal;
+            return this.ocx.GetBkColor();
         }
         
         /// <summary>
@@ -444,8 +436,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetPageBkColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetPageBkColor();
-            return retVal;
+            return this.ocx.GetPageBkColor();
         }
         
         /// <summary>
@@ -471,8 +462,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetBrushType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetBrushType();
-            return retVal;
+            return this.ocx.GetBrushType();
         }
         
         /// <summary>
@@ -498,8 +488,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetPatternColor", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetPatternColor();
-            return retVal;
+            return this.ocx.GetPatternColor();
         }
         
         /// <summary>
@@ -526,8 +515,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("IsFormMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The form mode comes back as an sbyte and is not turned into a bool.
-            sbyte retVal = this.ocx.IsFormMode();
-            return retVal;
+            return this.ocx.IsFormMode();
         }
         
         /// <summary>
@@ -552,8 +540,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("GetCommandState", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The command state is a raw int from the control and is passed back without decoding.
-            int retVal = this.ocx.GetCommandState();
-            return retVal;
+            return this.ocx.GetCommandState();
         }
         
         /// <summary>
@@ -567,8 +554,7 @@ namespace AxTallaVia
             }
             // The undo state is returned as the control's sbyte, so callers enabling menu items
             // compare it themselves.
-            sbyte retVal = this.ocx.CanUndo();
-            return retVal;
+            return this.ocx.CanUndo();
         }
         
         /// <summary>
@@ -581,8 +567,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("CanRedo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The redo state is returned the same way as CanUndo.
-            sbyte retVal = this.ocx.CanRedo();
-            return retVal;
+            return this.ocx.CanRedo();
         }
         
         /// <summary>
@@ -595,8 +580,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("CanPaste", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The paste state is returned the same way as CanUndo.
-            sbyte retVal = this.ocx.CanPaste();
-            return retVal;
+            return this.ocx.CanPaste();
         }
         
         /// <summary>
@@ -608,8 +592,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetGridStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetGridStyle();
-            return retVal;
+            return this.ocx.GetGridStyle();
         }
         
         /// <summary>
@@ -716,8 +699,7 @@ namespace AxTallaVia
             }
             // The int returned by each Add method comes straight from the control and is handed
             // back to the caller without interpretation.
-            int retVal = this.ocx.AddRectShape(xLeft, xTop, xRight, xBottom, lpszCaption);
-            return retVal;
+            return this.ocx.AddRectShape(xLeft, xTop, xRight, xBottom, lpszCaption);
         }
         
         /// <summary>
@@ -729,8 +711,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("AddTextShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddTextShape(xLeft, xTop, xRight, xBottom, lpszText);
-            return retVal;
+            return this.ocx.AddTextShape(xLeft, xTop, xRight, xBottom, lpszText);
         }
         
         /// <summary>
@@ -742,8 +723,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("AddEllipseShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddEllipseShape(xLeft, xTop, xRight, xBottom, lpszCaption);
-            return retVal;
+            return this.ocx.AddEllipseShape(xLeft, xTop, xRight, xBottom, lpszCaption);
         }
         
         /// <summary>
@@ -755,8 +735,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("AddRoundRectShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddRoundRectShape(xLeft, xTop, xRight, xBottom);
-            return retVal;
+            return this.ocx.AddRoundRectShape(xLeft, xTop, xRight, xBottom);
         }
         
         /// <summary>
@@ -768,8 +747,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("AddHyLinkShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddHyLinkShape(xLeft, yTop, xRight, yBottom, lpszCaption);
-            return retVal;
+            return this.ocx.AddHyLinkShape(xLeft, yTop, xRight, yBottom, lpszCaption);
         }
         
         /// <summary>
@@ -783,8 +761,7 @@ namespace AxTallaVia
             }
             // The file name is passed to the control unchecked; whether the file exists is not
             // tested here.
-            int retVal = this.ocx.AddBmpFileShape(xLeft, yTop, xRight, yBottom, lpszFileName, lpszCaption);
-            return retVal;
+            return this.ocx.AddBmpFileShape(xLeft, yTop, xRight, yBottom, lpszFileName, lpszCaption);
         }
         
         /// <summary>
@@ -796,8 +773,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("AddEmfFileShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddEmfFileShape(xLeft, yTop, xRight, yBottom, lpszFileName, lpszCaption);
-            return retVal;
+            return this.ocx.AddEmfFileShape(xLeft, yTop, xRight, yBottom, lpszFileName, lpszCaption);
         }
         
         /// <summary>
@@ -809,8 +785,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("AddWmfFileShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddWmfFileShape(xLeft, yTop, xRight, yBottom, lpszFileName, lpszCaption);
-            return retVal;
+            return this.ocx.AddWmfFileShape(xLeft, yTop, xRight, yBottom, lpszFileName, lpszCaption);
         }
         
         /// <summary>
@@ -823,8 +798,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("AddShapeByType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The type number chooses the shape; this wrapper forwards it without validation.
-            int retVal = this.ocx.AddShapeByType(nType, xLeft, yTop, xRight, yBottom, lpszFileName);
-            return retVal;
+            return this.ocx.AddShapeByType(nType, xLeft, yTop, xRight, yBottom, lpszFileName);
         }
         
         /// <summary>
@@ -837,8 +811,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("AddCompositeShapeByFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The file is loaded by the control itself; this wrapper does not open or check it.
-            int retVal = this.ocx.AddCompositeShapeByFile(xLeft, xTop, xRight, xBottom, lpszFileName, lpszCaption);
-            return retVal;
+            return this.ocx.AddCompositeShapeByFile(xLeft, xTop, xRight, xBottom, lpszFileName, lpszCaption);
         }
         
         /// <summary>
@@ -851,8 +824,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("AddCompositeShapeByID", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The resource id is forwarded as an int with no lookup here.
-            int retVal = this.ocx.AddCompositeShapeByID(xLeft, yTop, xRight, yBottom, nResId, lpszCaption);
-            return retVal;
+            return this.ocx.AddCompositeShapeByID(xLeft, yTop, xRight, yBottom, nResId, lpszCaption);
         }
         
         /// <summary>
@@ -866,8 +838,7 @@ namespace AxTallaVia
             }
             // The arrow setting is an sbyte flag, matching the other flag parameters in this
             // class.
-            int retVal = this.ocx.AddLineShape(xStart, yStart, xEnd, yEnd, bArrow);
-            return retVal;
+            return this.ocx.AddLineShape(xStart, yStart, xEnd, yEnd, bArrow);
         }
         
         /// <summary>
@@ -880,8 +851,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("AddDimLineShape", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The width is forwarded unchanged, along with the arrow flag.
-            int retVal = this.ocx.AddDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
-            return retVal;
+            return this.ocx.AddDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
         }
         
         /// <summary>
@@ -895,8 +865,7 @@ namespace AxTallaVia
             }
             // The sbyte result reports the read outcome as the control gives it; this wrapper
             // throws only when the control is missing, never on a failed read.
-            sbyte retVal = this.ocx.Read(lpszFileName);
-            return retVal;
+            return this.ocx.Read(lpszFileName);
         }
         
         /// <summary>
@@ -910,8 +879,7 @@ namespace AxTallaVia
             }
             // As with Read, a failed write shows up only in the returned sbyte, not as an
             // exception from this wrapper.
-            sbyte retVal = this.ocx.Write(lpszFileName);
-            return retVal;
+            return this.ocx.Write(lpszFileName);
         }
         
         /// <summary>
@@ -1011,8 +979,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetShowGrid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GetShowGrid();
-            return retVal;
+            return this.ocx.GetShowGrid();
         }
         
         public virtual void SetShowGrid(sbyte bGrid)
@@ -1046,8 +1013,7 @@ namespace AxTallaVia
                 throw new AxHost.InvalidActiveXStateException("GetDesignMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The design mode is returned in the control's sbyte form, as the other getters are.
-            sbyte retVal = this.ocx.GetDesignMode();
-            return retVal;
+            return this.ocx.GetDesignMode();
         }
         
         public virtual void SetDesignMode(sbyte bMode)
@@ -1066,8 +1032,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetSnapToGrid", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GetSnapToGrid();
-            return retVal;
+            return this.ocx.GetSnapToGrid();
         }
         
         public virtual void SetSnapToGrid(sbyte bSnap)
@@ -1086,8 +1051,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetGlueToHandle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GetGlueToHandle();
-            return retVal;
+            return this.ocx.GetGlueToHandle();
         }
         
         public virtual void SetGlueToHandle(sbyte bGlue)
@@ -1106,8 +1070,7 @@ namespace AxTallaVia
             {
                 throw new AxHost.InvalidActiveXStateException("GetShowPageBreakLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GetShowPageBreakLine();
-            return retVal;
+            return this.ocx.GetShowPageBreakLine();
         }
         
         public virtual void SetShowPageBreakLine(sbyte bShow)

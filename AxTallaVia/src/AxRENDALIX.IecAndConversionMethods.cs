@@ -21,8 +21,7 @@ namespace AxTallaVia {
             }
             // The key string goes to the control as given. This wrapper adds no null or empty
             // check, so how a missing or unknown key is reported depends only on the returned int.
-            int retVal = this.ocx.FindShapeWithKey2(strKey);
-            return retVal;
+            return this.ocx.FindShapeWithKey2(strKey);
         }
         
         /// <summary>
@@ -33,8 +32,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKey3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FindShapeWithKey3(strKey);
-            return retVal;
+            return this.ocx.FindShapeWithKey3(strKey);
         }
         
         /// <summary>
@@ -46,24 +44,21 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKeyInComp1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FindShapeWithKeyInComp1(compshape, strKey);
-            return retVal;
+            return this.ocx.FindShapeWithKeyInComp1(compshape, strKey);
         }
         
         public virtual int FindShapeWithKeyInComp2(int compshape, string strKey) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKeyInComp2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FindShapeWithKeyInComp2(compshape, strKey);
-            return retVal;
+            return this.ocx.FindShapeWithKeyInComp2(compshape, strKey);
         }
         
         public virtual int FindShapeWithKeyInComp3(int compshape, string strKey) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKeyInComp3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FindShapeWithKeyInComp3(compshape, strKey);
-            return retVal;
+            return this.ocx.FindShapeWithKeyInComp3(compshape, strKey);
         }
         
         /// <summary>
@@ -116,8 +111,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddShapeWithoutUndo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddShapeWithoutUndo(shape);
-            return retVal;
+            return this.ocx.AddShapeWithoutUndo(shape);
         }
         
         /// <summary>
@@ -128,16 +122,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCanvasWidth2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCanvasWidth2();
-            return retVal;
+            return this.ocx.GetCanvasWidth2();
         }
         
         public virtual int GetCanvasHeight2() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCanvasHeight2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCanvasHeight2();
-            return retVal;
+            return this.ocx.GetCanvasHeight2();
         }
         
         /// <summary>
@@ -148,8 +140,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadNewTrsFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.LoadNewTrsFile(strTrsFile);
-            return retVal;
+            return this.ocx.LoadNewTrsFile(strTrsFile);
         }
         
         /// <summary>
@@ -161,8 +152,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddShapeByTrs", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddShapeByTrs(x, y, nWidth, nHeight, strKey1);
-            return retVal;
+            return this.ocx.AddShapeByTrs(x, y, nWidth, nHeight, strKey1);
         }
         
         /// <summary>
@@ -216,8 +206,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowBendFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.IsAllowBendFree();
-            return retVal;
+            return this.ocx.IsAllowBendFree();
         }
         
         /// <summary>
@@ -228,16 +217,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSubPathCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetSubPathCount(pathshape);
-            return retVal;
+            return this.ocx.GetSubPathCount(pathshape);
         }
         
         public virtual short GetPointCountSubPath(int pathshape, short segment) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPointCountSubPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetPointCountSubPath(pathshape, segment);
-            return retVal;
+            return this.ocx.GetPointCountSubPath(pathshape, segment);
         }
         
         /// <summary>
@@ -248,8 +235,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSegmentType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetSegmentType(pathshape, segment, ptIndex);
-            return retVal;
+            return this.ocx.GetSegmentType(pathshape, segment, ptIndex);
         }
         
         public virtual void SelectNewShape(int shape) {
@@ -285,8 +271,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertToMapLog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = this.ocx.ConvertToMapLog(dConvertValue, nUnit, bVert);
-            return retVal;
+            return this.ocx.ConvertToMapLog(dConvertValue, nUnit, bVert);
         }
         
         /// <summary>
@@ -297,8 +282,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGaugeCurrentValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = this.ocx.GetGaugeCurrentValue(shape);
-            return retVal;
+            return this.ocx.GetGaugeCurrentValue(shape);
         }
         
         /// <summary>
@@ -316,8 +300,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentValue", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = this.ocx.GetCurrentValue(shape);
-            return retVal;
+            return this.ocx.GetCurrentValue(shape);
         }
         
         public virtual void SetCurrentValue(int shape, double dValue) {
@@ -335,8 +318,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetShapeID(shape);
-            return retVal;
+            return this.ocx.GetShapeID(shape);
         }
         
         public virtual void SetShapeID(int shape, int nId) {
@@ -354,8 +336,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeByID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FindShapeByID(nId);
-            return retVal;
+            return this.ocx.FindShapeByID(nId);
         }
         
         public virtual void StartRun() {
@@ -373,8 +354,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Convert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            TallaVia.shape retVal = this.ocx.Convert(shape);
-            return retVal;
+            return this.ocx.Convert(shape);
         }
         
         /// <summary>
@@ -396,8 +376,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsLockUpdate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.IsLockUpdate();
-            return retVal;
+            return this.ocx.IsLockUpdate();
         }
         
         /// <summary>
@@ -410,40 +389,35 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertToGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            TallaVia.TXDGroupShape retVal = this.ocx.ConvertToGroup(shape);
-            return retVal;
+            return this.ocx.ConvertToGroup(shape);
         }
         
         public virtual TallaVia.XDLinkShape ConvertToLink(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertToLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            TallaVia.XDLinkShape retVal = this.ocx.ConvertToLink(shape);
-            return retVal;
+            return this.ocx.ConvertToLink(shape);
         }
         
         public virtual TallaVia.TXDPortsShape ConvertToPortsShape(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertToPortsShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            TallaVia.TXDPortsShape retVal = this.ocx.ConvertToPortsShape(shape);
-            return retVal;
+            return this.ocx.ConvertToPortsShape(shape);
         }
         
         public virtual TallaVia.TXDPortShape ConvertToPortShape(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertToPortShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            TallaVia.TXDPortShape retVal = this.ocx.ConvertToPortShape(shape);
-            return retVal;
+            return this.ocx.ConvertToPortShape(shape);
         }
         
         public virtual TallaVia.TXDEFormShape ConvertToEFormShape(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertToEFormShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            TallaVia.TXDEFormShape retVal = this.ocx.ConvertToEFormShape(shape);
-            return retVal;
+            return this.ocx.ConvertToEFormShape(shape);
         }
         
         public virtual void RemoveAllToolBoxPages() {
@@ -461,8 +435,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ToolboxLoadfile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.ToolboxLoadfile(strFile);
-            return retVal;
+            return this.ocx.ToolboxLoadfile(strFile);
         }
         
         public virtual void HideCanvasBorder() {
@@ -636,8 +609,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSimplePathShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddSimplePathShape(xStart, yStart, xEnd, yEnd, nType);
-            return retVal;
+            return this.ocx.AddSimplePathShape(xStart, yStart, xEnd, yEnd, nType);
         }
         
         /// <summary>
@@ -655,16 +627,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsFreeFormDrawing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.IsFreeFormDrawing();
-            return retVal;
+            return this.ocx.IsFreeFormDrawing();
         }
         
         public virtual sbyte IsEnableSnapDynGrid() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnableSnapDynGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.IsEnableSnapDynGrid();
-            return retVal;
+            return this.ocx.IsEnableSnapDynGrid();
         }
         
         public virtual void EnableSnapDynGrid(sbyte bEnable) {
@@ -685,8 +655,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnableSnapAidLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.IsEnableSnapAidLine();
-            return retVal;
+            return this.ocx.IsEnableSnapAidLine();
         }
         
         public virtual void ShowColorThemeDlg() {
@@ -737,8 +706,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeShowLabelAtFirst", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GetShapeShowLabelAtFirst(shape);
-            return retVal;
+            return this.ocx.GetShapeShowLabelAtFirst(shape);
         }
         
         /// <summary>
@@ -756,8 +724,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeWithLabelShow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GetShapeWithLabelShow(shape);
-            return retVal;
+            return this.ocx.GetShapeWithLabelShow(shape);
         }
         
         public virtual void SetShapeWithLabelShow(int shape, sbyte bShow) {
@@ -771,8 +738,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeWithLabelEditing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte retVal = this.ocx.GetShapeWithLabelEditing(shape);
-            return retVal;
+            return this.ocx.GetShapeWithLabelEditing(shape);
         }
         
         public virtual void SetShapeWithLabelEditing(int shape, sbyte bEnable) {
@@ -814,8 +780,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddPolylineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddPolylineShape(strCaption);
-            return retVal;
+            return this.ocx.AddPolylineShape(strCaption);
         }
         
         /// <summary>
@@ -826,8 +791,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MAddPolygonShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.MAddPolygonShape(strCaption);
-            return retVal;
+            return this.ocx.MAddPolygonShape(strCaption);
         }
     }
 }

@@ -45,8 +45,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSelectShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCurrentSelectShape();
-            return returnValue;
+            return this.ocx.GetCurrentSelectShape();
         }
         
         /// <summary>
@@ -57,8 +56,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeByCaption", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.FindShapeByCaption(lpszCaption);
-            return returnValue;
+            return this.ocx.FindShapeByCaption(lpszCaption);
         }
         
         /// <summary>
@@ -69,8 +67,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.FindShapeByName(lpszName);
-            return returnValue;
+            return this.ocx.FindShapeByName(lpszName);
         }
         
         public virtual void DoPageSetup() {
@@ -89,8 +86,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEditSpots", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsEditSpots();
-            return returnValue;
+            return this.ocx.IsEditSpots();
         }
         
         public virtual void DoShowCompsSelectDlg() {
@@ -108,8 +104,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTotalGroupShapes", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetTotalGroupShapes();
-            return returnValue;
+            return this.ocx.GetTotalGroupShapes();
         }
         
         public virtual void DoMoveFront() {
@@ -123,16 +118,14 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsTabOrder", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsTabOrder();
-            return returnValue;
+            return this.ocx.IsTabOrder();
         }
         
         public virtual int GetDrawType() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDrawType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDrawType();
-            return returnValue;
+            return this.ocx.GetDrawType();
         }
         
         /// <summary>
@@ -207,8 +200,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPanWndShow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsPanWndShow();
-            return returnValue;
+            return this.ocx.IsPanWndShow();
         }
         
         /// <summary>
@@ -226,8 +218,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnablePickNearest", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsEnablePickNearest();
-            return returnValue;
+            return this.ocx.IsEnablePickNearest();
         }
         
         public virtual void EnablePickNearest(sbyte bEnable) {
@@ -241,8 +232,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAngleSnapEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsAngleSnapEnabled();
-            return returnValue;
+            return this.ocx.IsAngleSnapEnabled();
         }
         
         public virtual void EnableAngleSnap(sbyte bEnable) {
@@ -271,8 +261,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSnapAngle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSnapAngle();
-            return returnValue;
+            return this.ocx.GetSnapAngle();
         }
         
         /// <summary>
@@ -324,8 +313,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddArcLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddArcLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
-            return returnValue;
+            return this.ocx.AddArcLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
         }
         
         /// <summary>
@@ -336,16 +324,14 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTabShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddTabShape(nLeft, nTop, nRight, nBottom, nRows, nCols, bFixRows, bFixCols, bShowGridLine);
-            return returnValue;
+            return this.ocx.AddTabShape(nLeft, nTop, nRight, nBottom, nRows, nCols, bFixRows, bFixCols, bShowGridLine);
         }
         
         public virtual sbyte IsMultiSelectMode() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsMultiSelectMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsMultiSelectMode();
-            return returnValue;
+            return this.ocx.IsMultiSelectMode();
         }
         
         /// <summary>
@@ -357,8 +343,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddPieShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddPieShape(xStart, yStart, xEnd, yEnd, ptXStart, ptYStart, ptXEnd, ptYEnd);
-            return returnValue;
+            return this.ocx.AddPieShape(xStart, yStart, xEnd, yEnd, ptXStart, ptYStart, ptXEnd, ptYEnd);
         }
         
         /// <summary>
@@ -369,8 +354,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddEllipseChordShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddEllipseChordShape(xStart, yStart, xEnd, yEnd, ptXStart, ptYStart, ptXEnd, ptYEnd);
-            return returnValue;
+            return this.ocx.AddEllipseChordShape(xStart, yStart, xEnd, yEnd, ptXStart, ptYStart, ptXEnd, ptYEnd);
         }
         
         /// <summary>
@@ -381,8 +365,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddArcLine2Shape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddArcLine2Shape(xStart, yStart, xEnd, yEnd, ptXStart, ptYStart, ptXEnd, ptYEnd, bArrow);
-            return returnValue;
+            return this.ocx.AddArcLine2Shape(xStart, yStart, xEnd, yEnd, ptXStart, ptYStart, ptXEnd, ptYEnd, bArrow);
         }
         
         public virtual void SetHlpLineVisible(sbyte bVisible) {
@@ -457,8 +440,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddExtLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddExtLineShape(xStart, yStart, xEnd, yEnd, bArrow);
-            return returnValue;
+            return this.ocx.AddExtLineShape(xStart, yStart, xEnd, yEnd, bArrow);
         }
         
         /// <summary>
@@ -470,24 +452,21 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddHorzDimLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddHorzDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
-            return returnValue;
+            return this.ocx.AddHorzDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
         }
         
         public virtual int AddVertDimLineShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, sbyte bArrow) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddVertDimLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddVertDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
-            return returnValue;
+            return this.ocx.AddVertDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
         }
         
         public virtual int AddRadiusDimLineShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, sbyte bArrow) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddRadiusDimLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddRadiusDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
-            return returnValue;
+            return this.ocx.AddRadiusDimLineShape(xStart, yStart, xEnd, yEnd, nWidth, bArrow);
         }
         
         /// <summary>
@@ -498,8 +477,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCaptionShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddCaptionShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight, bArrow);
-            return returnValue;
+            return this.ocx.AddCaptionShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight, bArrow);
         }
         
         /// <summary>
@@ -510,40 +488,35 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddRectCalloutShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddRectCalloutShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight);
-            return returnValue;
+            return this.ocx.AddRectCalloutShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight);
         }
         
         public virtual int AddRoundCalloutShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, int nHeight) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddRoundCalloutShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddRoundCalloutShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight);
-            return returnValue;
+            return this.ocx.AddRoundCalloutShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight);
         }
         
         public virtual int AddCloudCalloutShape(int xStart, int yStart, int xEnd, int yEnd, int nWidth, int nHeight) {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddCloudCalloutShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddCloudCalloutShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight);
-            return returnValue;
+            return this.ocx.AddCloudCalloutShape(xStart, yStart, xEnd, yEnd, nWidth, nHeight);
         }
         
         public virtual sbyte IsHlpLineVisible() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsHlpLineVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsHlpLineVisible();
-            return returnValue;
+            return this.ocx.IsHlpLineVisible();
         }
         
         public virtual sbyte IsEnableSnapToHelpLine() {
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnableSnapToHelpLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsEnableSnapToHelpLine();
-            return returnValue;
+            return this.ocx.IsEnableSnapToHelpLine();
         }
         
         public virtual void EnableSnapToHelpLine(sbyte bEnable) {
@@ -557,8 +530,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnableSnapToControlHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsEnableSnapToControlHandle();
-            return returnValue;
+            return this.ocx.IsEnableSnapToControlHandle();
         }
         
         public virtual void EnableSnapToControlHandle(sbyte bEnable) {
@@ -686,8 +658,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRotateShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetRotateShapeCount();
-            return returnValue;
+            return this.ocx.GetRotateShapeCount();
         }
         
         /// <summary>
@@ -716,8 +687,7 @@ namespace AxTallaVia
             if ((ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableUnGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.EnableUnGroup();
-            return returnValue;
+            return this.ocx.EnableUnGroup();
         }
         
         /// <summary>

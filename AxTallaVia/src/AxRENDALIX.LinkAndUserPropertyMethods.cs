@@ -20,24 +20,21 @@ namespace AxTallaVia {
             }
             // No argument is checked or converted before the call: a null or empty caption goes to
             // the control as it stands. The returned int is passed back untouched.
-            int returnValue = this.ocx.MAddBezierLineShape(strCaption);
-            return returnValue;
+            return this.ocx.MAddBezierLineShape(strCaption);
         }
         
         public virtual int MAddCloseBezierLineShape(string strCaption) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MAddCloseBezierLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.MAddCloseBezierLineShape(strCaption);
-            return returnValue;
+            return this.ocx.MAddCloseBezierLineShape(strCaption);
         }
         
         public virtual int MAddExtBezierLineShape(string strCaption) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MAddExtBezierLineShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.MAddExtBezierLineShape(strCaption);
-            return returnValue;
+            return this.ocx.MAddExtBezierLineShape(strCaption);
         }
         
         /// <summary>
@@ -55,8 +52,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeCenterPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeCenterPort(shape);
-            return returnValue;
+            return this.ocx.GetShapeCenterPort(shape);
         }
         
         /// <summary>
@@ -77,8 +73,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithinDataModel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.FindShapeWithinDataModel(shape);
-            return returnValue;
+            return this.ocx.FindShapeWithinDataModel(shape);
         }
         
         /// <summary>
@@ -89,8 +84,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddBoolUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddBoolUserProperty(shape, nPropID, bValue);
-            return returnValue;
+            return this.ocx.AddBoolUserProperty(shape, nPropID, bValue);
         }
         
         /// <summary>
@@ -100,32 +94,28 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddStringUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddStringUserProperty(shape, nPropID, strValue);
-            return returnValue;
+            return this.ocx.AddStringUserProperty(shape, nPropID, strValue);
         }
         
         public virtual sbyte AddIntUserProperty(int shape, int nPropID, int nValue) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddIntUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddIntUserProperty(shape, nPropID, nValue);
-            return returnValue;
+            return this.ocx.AddIntUserProperty(shape, nPropID, nValue);
         }
         
         public virtual sbyte AddFloatUserProperty(int shape, int nPropID, float fValue) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFloatUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddFloatUserProperty(shape, nPropID, fValue);
-            return returnValue;
+            return this.ocx.AddFloatUserProperty(shape, nPropID, fValue);
         }
         
         public virtual sbyte AddDoubleUserProperty(int shape, int nPropID, double dValue) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDoubleUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddDoubleUserProperty(shape, nPropID, dValue);
-            return returnValue;
+            return this.ocx.AddDoubleUserProperty(shape, nPropID, dValue);
         }
         
         /// <summary>
@@ -136,24 +126,21 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDateUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddDateUserProperty(shape, nPropID, dtTime);
-            return returnValue;
+            return this.ocx.AddDateUserProperty(shape, nPropID, dtTime);
         }
         
         public virtual sbyte AddColorUserProperty(int shape, int nPropID, int crColor) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddColorUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddColorUserProperty(shape, nPropID, crColor);
-            return returnValue;
+            return this.ocx.AddColorUserProperty(shape, nPropID, crColor);
         }
         
         public virtual sbyte AddDWordUserProperty(int shape, int nPropID, int dwData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDWordUserProperty", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.AddDWordUserProperty(shape, nPropID, dwData);
-            return returnValue;
+            return this.ocx.AddDWordUserProperty(shape, nPropID, dwData);
         }
         
         /// <summary>
@@ -226,8 +213,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLinkCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLinkCount();
-            return returnValue;
+            return this.ocx.GetLinkCount();
         }
         
         /// <summary>
@@ -238,16 +224,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLinkAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLinkAt(nIndex);
-            return returnValue;
+            return this.ocx.GetLinkAt(nIndex);
         }
         
         public virtual int GetSelectedLinkCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedLinkCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSelectedLinkCount();
-            return returnValue;
+            return this.ocx.GetSelectedLinkCount();
         }
         
         /// <summary>
@@ -257,8 +241,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedLinkAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSelectedLinkAt(index);
-            return returnValue;
+            return this.ocx.GetSelectedLinkAt(index);
         }
         
         /// <summary>
@@ -276,8 +259,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeLinksCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeLinksCount(node);
-            return returnValue;
+            return this.ocx.GetShapeLinksCount(node);
         }
         
         /// <summary>
@@ -288,16 +270,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeLinksAtIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeLinksAtIndex(node, index);
-            return returnValue;
+            return this.ocx.GetShapeLinksAtIndex(node, index);
         }
         
         public virtual int GetShapeFromLinksCount(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeFromLinksCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeFromLinksCount(shape);
-            return returnValue;
+            return this.ocx.GetShapeFromLinksCount(shape);
         }
         
         /// <summary>
@@ -307,16 +287,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeFromLinksAtIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeFromLinksAtIndex(node, index);
-            return returnValue;
+            return this.ocx.GetShapeFromLinksAtIndex(node, index);
         }
         
         public virtual int GetShapeToLinksCount(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeToLinksCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeToLinksCount(shape);
-            return returnValue;
+            return this.ocx.GetShapeToLinksCount(shape);
         }
         
         /// <summary>
@@ -326,16 +304,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeToLinksAtIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeToLinksAtIndex(node, index);
-            return returnValue;
+            return this.ocx.GetShapeToLinksAtIndex(node, index);
         }
         
         public virtual int GetDirectLinkedShapeCount(int node) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDirectLinkedShapeCount(node);
-            return returnValue;
+            return this.ocx.GetDirectLinkedShapeCount(node);
         }
         
         /// <summary>
@@ -346,16 +322,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDirectLinkedShapeAt(node, index);
-            return returnValue;
+            return this.ocx.GetDirectLinkedShapeAt(node, index);
         }
         
         public virtual int GetDirectLinkedFromShapeCount(int node) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedFromShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDirectLinkedFromShapeCount(node);
-            return returnValue;
+            return this.ocx.GetDirectLinkedFromShapeCount(node);
         }
         
         /// <summary>
@@ -365,16 +339,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedFromShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDirectLinkedFromShapeAt(node, index);
-            return returnValue;
+            return this.ocx.GetDirectLinkedFromShapeAt(node, index);
         }
         
         public virtual int GetDirectLinkedToShapeCount(int node) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedToShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDirectLinkedToShapeCount(node);
-            return returnValue;
+            return this.ocx.GetDirectLinkedToShapeCount(node);
         }
         
         /// <summary>
@@ -384,16 +356,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDirectLinkedToShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetDirectLinkedToShapeAt(node, index);
-            return returnValue;
+            return this.ocx.GetDirectLinkedToShapeAt(node, index);
         }
         
         public virtual int GetAllLinkedShapeCount(int node) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetAllLinkedShapeCount(node);
-            return returnValue;
+            return this.ocx.GetAllLinkedShapeCount(node);
         }
         
         /// <summary>
@@ -403,8 +373,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetAllLinkedShapeAt(node, index);
-            return returnValue;
+            return this.ocx.GetAllLinkedShapeAt(node, index);
         }
         
         /// <summary>
@@ -415,24 +384,21 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedFromShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetAllLinkedFromShapeAt(node, index);
-            return returnValue;
+            return this.ocx.GetAllLinkedFromShapeAt(node, index);
         }
         
         public virtual int GetAllLinkedFromShapeCount(int node) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedFromShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetAllLinkedFromShapeCount(node);
-            return returnValue;
+            return this.ocx.GetAllLinkedFromShapeCount(node);
         }
         
         public virtual int GetAllLinkedToShapeCount(int node) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedToShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetAllLinkedToShapeCount(node);
-            return returnValue;
+            return this.ocx.GetAllLinkedToShapeCount(node);
         }
         
         /// <summary>
@@ -442,16 +408,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllLinkedToShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetAllLinkedToShapeAt(node, index);
-            return returnValue;
+            return this.ocx.GetAllLinkedToShapeAt(node, index);
         }
         
         public virtual int GetFocusShape() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFocusShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetFocusShape();
-            return returnValue;
+            return this.ocx.GetFocusShape();
         }
         
         /// <summary>
@@ -463,8 +427,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLinkShapeNoUndo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.AddLinkShapeNoUndo(fromNode, toNode, linkType, arrowtype);
-            return returnValue;
+            return this.ocx.AddLinkShapeNoUndo(fromNode, toNode, linkType, arrowtype);
         }
         
         /// <summary>
@@ -492,8 +455,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SaveToImage();
-            return returnValue;
+            return this.ocx.SaveToImage();
         }
         
         /// <summary>
@@ -504,8 +466,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadFromImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.LoadFromImage(hEmf, xStart, yStart);
-            return returnValue;
+            return this.ocx.LoadFromImage(hEmf, xStart, yStart);
         }
         
         /// <summary>
@@ -551,8 +512,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveMemory", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SaveMemory(ref xlen);
-            return returnValue;
+            return this.ocx.SaveMemory(ref xlen);
         }
         
         /// <summary>
@@ -574,8 +534,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveMemory2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.SaveMemory2(filename, pData, nSize);
-            return returnValue;
+            return this.ocx.SaveMemory2(filename, pData, nSize);
         }
         
         /// <summary>
@@ -586,8 +545,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadMemory2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.LoadMemory2(filename, lpData);
-            return returnValue;
+            return this.ocx.LoadMemory2(filename, lpData);
         }
         
         public virtual void InsertOleShape() {
@@ -616,8 +574,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SaveDocument(lpszFileName);
-            return returnValue;
+            return this.ocx.SaveDocument(lpszFileName);
         }
         
         /// <summary>
@@ -648,24 +605,21 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsLinkShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsLinkShape(shape);
-            return returnValue;
+            return this.ocx.IsLinkShape(shape);
         }
         
         public virtual sbyte IsCompositeShape(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCompositeShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsCompositeShape(shape);
-            return returnValue;
+            return this.ocx.IsCompositeShape(shape);
         }
         
         public virtual sbyte IsGroupShape(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsGroupShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsGroupShape(shape);
-            return returnValue;
+            return this.ocx.IsGroupShape(shape);
         }
         
         /// <summary>
@@ -675,8 +629,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsKindShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsKindShape(shape, type);
-            return returnValue;
+            return this.ocx.IsKindShape(shape, type);
         }
         
         /// <summary>
@@ -687,8 +640,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectionCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSelectionCount();
-            return returnValue;
+            return this.ocx.GetSelectionCount();
         }
         
         /// <summary>
@@ -698,8 +650,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelection", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetSelection(index);
-            return returnValue;
+            return this.ocx.GetSelection(index);
         }
         
         /// <summary>
@@ -709,16 +660,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetShapeAt(index);
-            return returnValue;
+            return this.ocx.GetShapeAt(index);
         }
         
         public virtual int GetCompositeShapeChildCount(int shapecomposite) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompositeShapeChildCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCompositeShapeChildCount(shapecomposite);
-            return returnValue;
+            return this.ocx.GetCompositeShapeChildCount(shapecomposite);
         }
         
         /// <summary>
@@ -729,16 +678,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCompositeShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCompositeShapeAt(compositeshape, index);
-            return returnValue;
+            return this.ocx.GetCompositeShapeAt(compositeshape, index);
         }
         
         public virtual int GetPortsShapePortCount(int portsshape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPortsShapePortCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPortsShapePortCount(portsshape);
-            return returnValue;
+            return this.ocx.GetPortsShapePortCount(portsshape);
         }
         
         /// <summary>
@@ -748,16 +695,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPortsShapePortShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPortsShapePortShapeAt(portsshape, index);
-            return returnValue;
+            return this.ocx.GetPortsShapePortShapeAt(portsshape, index);
         }
         
         public virtual int GetPortLinkCount(int portshape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPortLinkCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPortLinkCount(portshape);
-            return returnValue;
+            return this.ocx.GetPortLinkCount(portshape);
         }
         
         /// <summary>
@@ -767,24 +712,21 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPortLinkShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPortLinkShapeAt(portshape, index);
-            return returnValue;
+            return this.ocx.GetPortLinkShapeAt(portshape, index);
         }
         
         public virtual int GetLinkFromShape(int link) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLinkFromShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLinkFromShape(link);
-            return returnValue;
+            return this.ocx.GetLinkFromShape(link);
         }
         
         public virtual int GetLinkToShape(int link) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLinkToShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLinkToShape(link);
-            return returnValue;
+            return this.ocx.GetLinkToShape(link);
         }
         
         /// <summary>
@@ -802,16 +744,14 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShapeSelected", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsShapeSelected(shape);
-            return returnValue;
+            return this.ocx.IsShapeSelected(shape);
         }
         
         public virtual sbyte IsPortShape(int shape) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPortShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte returnValue = this.ocx.IsPortShape(shape);
-            return returnValue;
+            return this.ocx.IsPortShape(shape);
         }
     }
 }

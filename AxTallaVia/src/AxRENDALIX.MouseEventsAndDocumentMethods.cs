@@ -553,8 +553,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetHandle();
-            return result;
+            return this.ocx.GetHandle();
         }
         
         /// <summary>
@@ -565,8 +564,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.OpenDocument(lpszFileName);
-            return result;
+            return this.ocx.OpenDocument(lpszFileName);
         }
         
         /// <summary>
@@ -600,8 +598,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetShapeType(shape);
-            return result;
+            return this.ocx.GetShapeType(shape);
         }
         
         /// <summary>
@@ -611,8 +608,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetCurrentText(shape);
-            return result;
+            return this.ocx.GetCurrentText(shape);
         }
         
         /// <summary>
@@ -633,8 +629,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEFormShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.IsEFormShape(shape);
-            return result;
+            return this.ocx.IsEFormShape(shape);
         }
         
         /// <summary>
@@ -645,8 +640,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetEFormFocusShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.GetEFormFocusShape();
-            return result;
+            return this.ocx.GetEFormFocusShape();
         }
         
         /// <summary>
@@ -685,8 +679,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRunTimeInputText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.GetRunTimeInputText();
-            return result;
+            return this.ocx.GetRunTimeInputText();
         }
         
         public virtual void SetFocusOnShape(int shape) {
@@ -704,8 +697,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadFromBlob", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.ReadFromBlob(hBlob, lReservedBytes);
-            return result;
+            return this.ocx.ReadFromBlob(hBlob, lReservedBytes);
         }
         
         /// <summary>
@@ -718,8 +710,7 @@ namespace AxTallaVia {
             }
             // The caller's phBlob is updated through the ref during this call, before the result
             // is returned.
-            int result = this.ocx.WriteToBlob(ref phBlob, lReservedBytes);
-            return result;
+            return this.ocx.WriteToBlob(ref phBlob, lReservedBytes);
         }
         
         /// <summary>
@@ -729,8 +720,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadXdgFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.LoadXdgFromFile(lpszFileName);
-            return result;
+            return this.ocx.LoadXdgFromFile(lpszFileName);
         }
         
         /// <summary>
@@ -752,8 +742,7 @@ namespace AxTallaVia {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithKey1", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.FindShapeWithKey1(strKey);
-            return result;
+            return this.ocx.FindShapeWithKey1(strKey);
         }
     }
 }

@@ -21,8 +21,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDefaultPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.AddDefaultPort(portsshape, xScale, yScale);
-            return returnValue;
+            return this.ocx.AddDefaultPort(portsshape, xScale, yScale);
         }
         
         /// <summary>
@@ -35,8 +34,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConnectWithTwoPorts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.ConnectWithTwoPorts(portFirst, portSecond);
-            return returnValue;
+            return this.ocx.ConnectWithTwoPorts(portFirst, portSecond);
         }
         
         /// <summary>
@@ -57,8 +55,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxUndoActionCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetMaxUndoActionCount();
-            return returnValue;
+            return this.ocx.GetMaxUndoActionCount();
         }
         
         public virtual System.Int32 GetMaxRedoActionCount()
@@ -67,8 +64,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMaxRedoActionCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetMaxRedoActionCount();
-            return returnValue;
+            return this.ocx.GetMaxRedoActionCount();
         }
         
         /// <summary>
@@ -130,8 +126,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBackgroundShapeCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetBackgroundShapeCount();
-            return returnValue;
+            return this.ocx.GetBackgroundShapeCount();
         }
         
         /// <summary>
@@ -144,8 +139,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBackShapeAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetBackShapeAt(index);
-            return returnValue;
+            return this.ocx.GetBackShapeAt(index);
         }
         
         public virtual void AddShapeToBack(System.Int32 shape)
@@ -184,8 +178,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindShapeWithNameFromBack", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.FindShapeWithNameFromBack(name);
-            return returnValue;
+            return this.ocx.FindShapeWithNameFromBack(name);
         }
         
         /// <summary>
@@ -197,8 +190,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloneShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.CloneShape(shape);
-            return returnValue;
+            return this.ocx.CloneShape(shape);
         }
         
         public virtual void RemoveAllPorts(System.Int32 portsshape)
@@ -220,8 +212,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapePointCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetShapePointCount(shape);
-            return returnValue;
+            return this.ocx.GetShapePointCount(shape);
         }
         
         /// <summary>
@@ -233,8 +224,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapePointXAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetShapePointXAt(shape, index);
-            return returnValue;
+            return this.ocx.GetShapePointXAt(shape, index);
         }
         
         public virtual System.Int32 GetShapePointYAt(System.Int32 shape, System.Int32 index)
@@ -243,8 +233,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapePointYAt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetShapePointYAt(shape, index);
-            return returnValue;
+            return this.ocx.GetShapePointYAt(shape, index);
         }
         
         /// <summary>
@@ -306,8 +295,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsToolBoxVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsToolBoxVisible();
-            return returnValue;
+            return this.ocx.IsToolBoxVisible();
         }
         
         /// <summary>
@@ -341,8 +329,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolBoxPageCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetToolBoxPageCount();
-            return returnValue;
+            return this.ocx.GetToolBoxPageCount();
         }
         
         public virtual void EnableToolboxEditProp(System.SByte bEnable)
@@ -365,8 +352,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FODPtoLPX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.FODPtoLPX(xInput);
-            return returnValue;
+            return this.ocx.FODPtoLPX(xInput);
         }
         
         public virtual System.Int32 FODPtoLPY(System.Int32 yInput)
@@ -375,8 +361,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FODPtoLPY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.FODPtoLPY(yInput);
-            return returnValue;
+            return this.ocx.FODPtoLPY(yInput);
         }
         
         /// <summary>
@@ -389,8 +374,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FOLPtoDPX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.FOLPtoDPX(xInput);
-            return returnValue;
+            return this.ocx.FOLPtoDPX(xInput);
         }
         
         public virtual System.Int32 FOLPtoDPY(System.Int32 yInput)
@@ -399,8 +383,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FOLPtoDPY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.FOLPtoDPY(yInput);
-            return returnValue;
+            return this.ocx.FOLPtoDPY(yInput);
         }
         
         public virtual void EnableUniqueCaption(System.SByte bEnable)
@@ -430,8 +413,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPortParentShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetPortParentShape(portshape);
-            return returnValue;
+            return this.ocx.GetPortParentShape(portshape);
         }
         
         /// <summary>
@@ -445,8 +427,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.CreateShape(nType, xLeft, yTop, xRight, yBottom, lpszFileName);
-            return returnValue;
+            return this.ocx.CreateShape(nType, xLeft, yTop, xRight, yBottom, lpszFileName);
         }
         
         /// <summary>
@@ -481,8 +462,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindPortFromIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.FindPortFromIndex(listshape, index, bLeftPort);
-            return returnValue;
+            return this.ocx.FindPortFromIndex(listshape, index, bLeftPort);
         }
         
         /// <summary>
@@ -494,8 +474,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LinkTwoField", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.LinkTwoField(fromPort, toPort);
-            return returnValue;
+            return this.ocx.LinkTwoField(fromPort, toPort);
         }
         
         /// <summary>
@@ -507,8 +486,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldCountOfListCtrl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetFieldCountOfListCtrl(listshape);
-            return returnValue;
+            return this.ocx.GetFieldCountOfListCtrl(listshape);
         }
         
         /// <summary>
@@ -521,8 +499,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFieldCaption", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetFieldCaption(listshape, index);
-            return returnValue;
+            return this.ocx.GetFieldCaption(listshape, index);
         }
         
         /// <summary>
@@ -548,8 +525,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddImageNode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.AddImageNode(x, y, iPictureDisp);
-            return returnValue;
+            return this.ocx.AddImageNode(x, y, iPictureDisp);
         }
         
         public virtual void EnableContinueDraw(System.SByte bEnable)
@@ -612,8 +588,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelBoolProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.GetModelBoolProp(nPropID);
-            return returnValue;
+            return this.ocx.GetModelBoolProp(nPropID);
         }
         
         /// <summary>
@@ -626,8 +601,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelStringProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetModelStringProp(nPropID);
-            return returnValue;
+            return this.ocx.GetModelStringProp(nPropID);
         }
         
         /// <summary>
@@ -639,8 +613,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelIntProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetModelIntProp(nPropID);
-            return returnValue;
+            return this.ocx.GetModelIntProp(nPropID);
         }
         
         public virtual float GetModelFloatProp(System.Int32 nPropID)
@@ -652,8 +625,7 @@ namespace AxTallaVia
             // The value from the component is explicitly cast to float before returning, so
             // callers always get a single-precision number whatever numeric type the component
             // hands back; precision beyond float is dropped here, not at the caller.
-            float returnValue = ((float)(this.ocx.GetModelFloatProp(nPropID)));
-            return returnValue;
+            return this.ocx.GetModelFloatProp(nPropID);
         }
         
         public virtual double GetModelDoubleProp(System.Int32 nPropID)
@@ -665,8 +637,7 @@ namespace AxTallaVia
             // The value from the component is explicitly cast to double before returning, so
             // callers always receive a double regardless of the numeric type the component
             // reports.
-            double returnValue = ((double)(this.ocx.GetModelDoubleProp(nPropID)));
-            return returnValue;
+            return this.ocx.GetModelDoubleProp(nPropID);
         }
         
         /// <summary>
@@ -679,8 +650,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelDateTimeProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.DateTime returnValue = this.ocx.GetModelDateTimeProp(nPropID);
-            return returnValue;
+            return this.ocx.GetModelDateTimeProp(nPropID);
         }
         
         /// <summary>
@@ -694,8 +664,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelColorProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetModelColorProp(nPropID);
-            return returnValue;
+            return this.ocx.GetModelColorProp(nPropID);
         }
         
         /// <summary>
@@ -709,8 +678,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetModelDWordProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.GetModelDWordProp(nPropID);
-            return returnValue;
+            return this.ocx.GetModelDWordProp(nPropID);
         }
         
         public virtual void DoDrawEllipse2()
@@ -732,8 +700,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddEllipse2Shape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.Int32 returnValue = this.ocx.AddEllipse2Shape(xLeft, yTop, xRight, yBottom, lpszCaption);
-            return returnValue;
+            return this.ocx.AddEllipse2Shape(xLeft, yTop, xRight, yBottom, lpszCaption);
         }
         
         public virtual void DoDrawNewBizerLine()
@@ -780,8 +747,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsModified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsModified();
-            return returnValue;
+            return this.ocx.IsModified();
         }
         
         public virtual void DoAutoReroute()
@@ -799,8 +765,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnableSnapToSpot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsEnableSnapToSpot();
-            return returnValue;
+            return this.ocx.IsEnableSnapToSpot();
         }
         
         public virtual void EnableSnapToSpot(System.SByte bEnable)
@@ -818,8 +783,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEnableSnapToIntersectPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsEnableSnapToIntersectPoint();
-            return returnValue;
+            return this.ocx.IsEnableSnapToIntersectPoint();
         }
         
         public virtual void EnableSnapToIntersectPoint(System.SByte bEnable)
@@ -837,8 +801,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCenterDrawAllowed", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsCenterDrawAllowed();
-            return returnValue;
+            return this.ocx.IsCenterDrawAllowed();
         }
         
         public virtual void EnableCenterDraw(System.SByte bEnable)
@@ -955,8 +918,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRulerVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsRulerVisible();
-            return returnValue;
+            return this.ocx.IsRulerVisible();
         }
         
         /// <summary>
@@ -1007,8 +969,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowInsertPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsAllowInsertPoint();
-            return returnValue;
+            return this.ocx.IsAllowInsertPoint();
         }
         
         public virtual void DoFoPolyDeletepoint()
@@ -1026,8 +987,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowDeletePoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            System.SByte returnValue = this.ocx.IsAllowDeletePoint();
-            return returnValue;
+            return this.ocx.IsAllowDeletePoint();
         }
     }
 }

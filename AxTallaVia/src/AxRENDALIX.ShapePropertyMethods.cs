@@ -34,8 +34,7 @@ namespace AxTallaVia
             }
             // The flag comes back as an sbyte rather than a bool; callers should treat it as a
             // number and not assume only 0 and 1 occur.
-            sbyte pRetVal = this.ocx.IsAllowConvertSegmentToLine();
-            return pRetVal;
+            return this.ocx.IsAllowConvertSegmentToLine();
         }
         /// <summary>
         /// 转换线段为曲线 (Crl + 右键单击)
@@ -59,8 +58,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowConvertSegmentToCurve", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowConvertSegmentToCurve();
-            return pRetVal;
+            return this.ocx.IsAllowConvertSegmentToCurve();
         }
         /// <summary>
         /// 散点
@@ -83,8 +81,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowRipUpPoint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowRipUpPoint();
-            return pRetVal;
+            return this.ocx.IsAllowRipUpPoint();
         }
         /// <summary>
         /// 绘连接
@@ -143,8 +140,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowConvertToPath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowConvertToPath();
-            return pRetVal;
+            return this.ocx.IsAllowConvertToPath();
         }
         /// <summary>
         /// 转换为多边形
@@ -167,8 +163,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowConvertToPoly", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowConvertToPoly();
-            return pRetVal;
+            return this.ocx.IsAllowConvertToPoly();
         }
         /// <summary>
         /// 组合图形
@@ -191,8 +186,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowShapeCombine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowShapeCombine();
-            return pRetVal;
+            return this.ocx.IsAllowShapeCombine();
         }
         /// <summary>
         /// 拆分图形
@@ -215,8 +209,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowShapeDismantle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowShapeDismantle();
-            return pRetVal;
+            return this.ocx.IsAllowShapeDismantle();
         }
         /// <summary>
         /// 合并
@@ -239,8 +232,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowShapeMergeMerge", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowShapeMergeMerge();
-            return pRetVal;
+            return this.ocx.IsAllowShapeMergeMerge();
         }
         /// <summary>
         /// 相减
@@ -263,8 +255,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowShapeMergeSubstract", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowShapeMergeSubstract();
-            return pRetVal;
+            return this.ocx.IsAllowShapeMergeSubstract();
         }
         /// <summary>
         /// 相交
@@ -287,8 +278,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowShapeMergeIntersect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowShapeMergeIntersect();
-            return pRetVal;
+            return this.ocx.IsAllowShapeMergeIntersect();
         }
         /// <summary>
         /// 连接线条
@@ -311,8 +301,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowConnectLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowConnectLines();
-            return pRetVal;
+            return this.ocx.IsAllowConnectLines();
         }
         /// <summary>
         /// 断裂为线条
@@ -335,8 +324,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowBreakShapeToLines", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowBreakShapeToLines();
-            return pRetVal;
+            return this.ocx.IsAllowBreakShapeToLines();
         }
         /// <summary>
         /// 闭合图形
@@ -359,8 +347,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowCloseShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowCloseShape();
-            return pRetVal;
+            return this.ocx.IsAllowCloseShape();
         }
         /// <summary>
         /// 修图
@@ -383,8 +370,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsAllowShearFree", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            sbyte pRetVal = this.ocx.IsAllowShearFree();
-            return pRetVal;
+            return this.ocx.IsAllowShearFree();
         }
         /// <summary>
         /// 是否正在框选中
@@ -396,8 +382,7 @@ namespace AxTallaVia
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsEllipseSelectMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Reports whether the control is in selection mode, which DoEllipseSelect turns on.
-            sbyte pRetVal = this.ocx.IsEllipseSelectMode();
-            return pRetVal;
+            return this.ocx.IsEllipseSelectMode();
         }
         /// <summary>
         /// No summary is given; this forwards straight to the control with the same ocx check as
@@ -460,8 +445,7 @@ namespace AxTallaVia
             }
             // The bool property is returned as an sbyte, the same as the IsAllow and Is methods,
             // so compare it as a number.
-            sbyte pRetVal = this.ocx.GetShapeBoolProp(shape, nPropID);
-            return pRetVal;
+            return this.ocx.GetShapeBoolProp(shape, nPropID);
         }
         /// <summary>
         /// 取图形string类型属性，如取文本框的文本
@@ -473,8 +457,7 @@ namespace AxTallaVia
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeStringProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The string comes straight from the control and is returned without a null check.
-            string pRetVal = this.ocx.GetShapeStringProp(shape, nPropID);
-            return pRetVal;
+            return this.ocx.GetShapeStringProp(shape, nPropID);
         }
         /// <summary>
         /// 取图形int类型属性，如取顶点数
@@ -486,8 +469,7 @@ namespace AxTallaVia
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShapeIntProp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Returned as a signed int; a count such as the vertex count comes back through this.
-            int pRetVal = this.ocx.GetShapeIntProp(shape, nPropID);
-            return pRetVal;
+            return this.ocx.GetShapeIntProp(shape, nPropID);
         }
         public virtual short GetShapeUINTProp(int shape, int nPropID)
         {
@@ -497,8 +479,7 @@ namespace AxTallaVia
             }
             // This getter returns a short, as the interop signature gives it, not a wider unsigned
             // type; callers that need the unsigned value must widen it themselves.
-            short pRetVal = this.ocx.GetShapeUINTProp(shape, nPropID);
-            return pRetVal;
+            return this.ocx.GetShapeUINTProp(shape, nPropID);
         }
         /// <summary>
         /// 取图形float类型属性
@@ -512,8 +493,7 @@ namespace AxTallaVia
             // The interop value is cast to float before it is returned, so callers get single
             // precision whatever type the control hands back; values beyond float range or
             // precision are not checked here.
-            float pRetVal = ((float)(this.ocx.GetShapeFloatProp(shape, nPropID)));
-            return pRetVal;
+            return this.ocx.GetShapeFloatProp(shape, nPropID);
         }
         /// <summary>
         /// 取图形double类型属性，取图层的透明度
@@ -526,8 +506,7 @@ namespace AxTallaVia
             }
             // The interop value is cast to double here and passed on as it is, with no range or
             // NaN check.
-            double pRetVal = ((double)(this.ocx.GetShapeDoubleProp(shape, nPropID)));
-            return pRetVal;
+            return this.ocx.GetShapeDoubleProp(shape, nPropID);
         }
         /// <summary>
         /// 取图形DateTime类型属性
@@ -540,8 +519,7 @@ namespace AxTallaVia
             }
             // The DateTime comes back through COM interop and is returned as it is; no time zone
             // conversion is made here.
-            System.DateTime pRetVal = this.ocx.GetShapeDateTimeProp(shape, nPropID);
-            return pRetVal;
+            return this.ocx.GetShapeDateTimeProp(shape, nPropID);
         }
         /// <summary>
         /// 取图形color类型属性，如取连接线的线颜色
@@ -554,8 +532,7 @@ namespace AxTallaVia
             }
             // The color is kept as an int rather than a System.Drawing.Color, so callers must
             // convert it themselves.
-            int pRetVal = this.ocx.GetShapeColorProp(shape, nPropID);
-            return pRetVal;
+            return this.ocx.GetShapeColorProp(shape, nPropID);
         }
         /// <summary>
         /// 取图形dword类型属性，如取矩形圆角宽
@@ -568,8 +545,7 @@ namespace AxTallaVia
             }
             // Returned as a signed int even though the property is a dword, so large unsigned
             // values come out negative.
-            int pRetVal = this.ocx.GetShapeDwordProp(shape, nPropID);
-            return pRetVal;
+            return this.ocx.GetShapeDwordProp(shape, nPropID);
         }
         /// <summary>
         /// 连接两个图形
@@ -582,8 +558,7 @@ namespace AxTallaVia
             }
             // The result of the control call is returned unchanged; any meaning of zero or failure
             // is set by the control.
-            int pRetVal = this.ocx.ConnectTwoShapes(shapefirst, shapesecond);
-            return pRetVal;
+            return this.ocx.ConnectTwoShapes(shapefirst, shapesecond);
         }
         /// <summary>
         /// 是否是静态图形
@@ -595,8 +570,7 @@ namespace AxTallaVia
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsStaticShape", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The static flag comes back as an sbyte; compare it as a number.
-            sbyte pRetVal = this.ocx.IsStaticShape(shape);
-            return pRetVal;
+            return this.ocx.IsStaticShape(shape);
         }
         /// <summary>
         /// 图形是否与其它图形对象关联
@@ -608,8 +582,7 @@ namespace AxTallaVia
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShapeLinked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The link flag comes back as an sbyte; compare it as a number.
-            sbyte pRetVal = this.ocx.IsShapeLinked(shape);
-            return pRetVal;
+            return this.ocx.IsShapeLinked(shape);
         }
         /// <summary>
         /// 返回图形大小信息
@@ -622,8 +595,7 @@ namespace AxTallaVia
             }
             // These are the plain bounds without line width; use the GetSnap methods when the
             // drawn extent matters.
-            int pRetVal = this.ocx.GetBoundXPos(shape);
-            return pRetVal;
+            return this.ocx.GetBoundXPos(shape);
         }
         public virtual int GetBoundYPos(int shape)
         {
@@ -631,8 +603,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBoundYPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.GetBoundYPos(shape);
-            return pRetVal;
+            return this.ocx.GetBoundYPos(shape);
         }
         public virtual int GetBoundWidth(int shape)
         {
@@ -640,8 +611,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBoundWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.GetBoundWidth(shape);
-            return pRetVal;
+            return this.ocx.GetBoundWidth(shape);
         }
         public virtual int GetBoundHeight(int shape)
         {
@@ -649,8 +619,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBoundHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.GetBoundHeight(shape);
-            return pRetVal;
+            return this.ocx.GetBoundHeight(shape);
         }
         /// <summary>
         /// 返回图形快照大小信息，快照大小包含线宽
@@ -663,8 +632,7 @@ namespace AxTallaVia
             }
             // The snap bounds include line width, so they can differ from the GetBound values for
             // the same shape when the line has width.
-            int pRetVal = this.ocx.GetSnapXPos(shape);
-            return pRetVal;
+            return this.ocx.GetSnapXPos(shape);
         }
         /// <summary>
         /// 返回图形快照Y位置
@@ -675,8 +643,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSnapYPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.GetSnapYPos(shape);
-            return pRetVal;
+            return this.ocx.GetSnapYPos(shape);
         }
         /// <summary>
         /// 返回图形快照宽度
@@ -687,8 +654,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSnapWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.GetSnapWidth(shape);
-            return pRetVal;
+            return this.ocx.GetSnapWidth(shape);
         }
         /// <summary>
         /// 返回图形快照高度
@@ -699,8 +665,7 @@ namespace AxTallaVia
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSnapHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int pRetVal = this.ocx.GetSnapHeight(shape);
-            return pRetVal;
+            return this.ocx.GetSnapHeight(shape);
         }
         /// <summary>
         /// 是否是多边形
@@ -712,8 +677,7 @@ namespace AxTallaVia
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsPolyObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The poly flag comes back as an sbyte; compare it as a number.
-            sbyte pRetVal = this.ocx.IsPolyObject(shape);
-            return pRetVal;
+            return this.ocx.IsPolyObject(shape);
         }
         /// <summary>
         /// 设置旋转角
@@ -752,8 +716,7 @@ namespace AxTallaVia
             }
             // The closed flag comes back as an sbyte; DoCloseShape is the action that can change
             // it.
-            sbyte pRetVal = this.ocx.IsShapeClosed(shape);
-            return pRetVal;
+            return this.ocx.IsShapeClosed(shape);
         }
         /// <summary>
         /// 变更模式模板对象图形数据的值
@@ -1042,8 +1005,7 @@ namespace AxTallaVia
             }
             // Returns the int stored by AddUserData; the value for a shape that never had data
             // added is set by the control.
-            int pRetVal = this.ocx.GetUserData(shape);
-            return pRetVal;
+            return this.ocx.GetUserData(shape);
         }
         /// <summary>
         /// 对图形产生偏移(改变模式)

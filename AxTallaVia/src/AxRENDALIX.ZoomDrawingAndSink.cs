@@ -16,8 +16,7 @@ namespace AxTallaVia {
 			}
 			// The value is read on each call and not cached, so it always reflects the control's
 			// current state.
-			sbyte retVal = ocx.GetShowPort();
-			return retVal;
+			return ocx.GetShowPort();
 		}
 
 		/// <summary>
@@ -41,8 +40,7 @@ namespace AxTallaVia {
 			{
 				throw new AxHost.InvalidActiveXStateException("GetZoomPercent", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int retVal = ocx.GetZoomPercent();
-			return retVal;
+			return ocx.GetZoomPercent();
 		}
 
 		/// <summary>
