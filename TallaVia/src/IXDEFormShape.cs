@@ -11,8 +11,8 @@ namespace TallaVia
     /// match. The DispId and the declared argument types are what the server receives, so changing
     /// either one sends a different request without any compile-time error.
     /// </summary>
-    [Guid("E9813933-6483-4AE3-85EA-E65FE091D8F1"), ComImport, TypeLibType((short) 0x1000),
-     InterfaceType((short) 2)]
+    [Guid("E9813933-6483-4AE3-85EA-E65FE091D8F1"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable),
+     InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IXDEFormShape
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace TallaVia
     /// the class as creatable. ClassInterface 0 means no class interface is generated, so
     /// late-bound callers reach the members only through IXDPage and Page.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("A04D5C02-04F4-11E1-962F-00FF8A2F9C5B"), ClassInterface((short) 0), ComConversionLoss]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A04D5C02-04F4-11E1-962F-00FF8A2F9C5B"), ClassInterface(ClassInterfaceType.None), ComConversionLoss]
     public class PageClass : IXDPage, Page
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace TallaVia
     /// object through IXDLinkShape and XDLinkShape, so a member added here without a matching entry
     /// on those interfaces has nothing to bind to on the native side.
     /// </summary>
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("AC727228-03A1-11E1-962F-00FF8A2F9C5B")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
