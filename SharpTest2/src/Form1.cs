@@ -531,7 +531,7 @@ namespace SharpTest2
         {
             // Any non-zero value is read as visible and hides the toolbox; only 0 makes it show.
             // This item goes through ShowToolBoxWindow2.
-            sbyte mode = (sbyte)axDraw.IsToolBoxVisible();
+            sbyte mode = axDraw.IsToolBoxVisible();
             if (mode != 0)
                 mode = 0;
             else
