@@ -148,7 +148,7 @@ namespace TallaVia
 
         [DispId(0x7f1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime),
          PreserveSig]
-        void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] string strResult);
+        void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] ref string strResult);
 
         [DispId(0x7f2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime),
          PreserveSig]
@@ -687,7 +687,7 @@ namespace TallaVia
 
         [PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime),
          DispId(0x87f)]
-        void GetRotateCenter(double dCenterX, double dCenterY);
+        void GetRotateCenter(ref double dCenterX, ref double dCenterY);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), PreserveSig,
          DispId(0x880)]
@@ -701,12 +701,11 @@ namespace TallaVia
         void SetW(int newW);
 
         /// <summary>
-        /// newH is a short, which limits it to -32768..32767. SetDimensions takes both sizes as
-        /// int, so larger heights can only be set through that call.
+        /// newH is an int, as are the sizes that SetW and SetDimensions take.
         /// </summary>
         [PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime),
          DispId(0x883)]
-        void SetH(short newH);
+        void SetH(int newH);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x884),
          PreserveSig]
@@ -727,7 +726,7 @@ namespace TallaVia
         void MoveCenterTo(int newCenterX, int newCenterY);
 
         [DispId(0x889), PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void SetScale(double sx, int sy);
+        void SetScale(double sx, double sy);
 
         [DispId(0x88a), PreserveSig, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void ScaleShape(double dX, double dY, double dOX, double dOY);
@@ -753,7 +752,7 @@ namespace TallaVia
 
         [DispId(0x890), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime),
          PreserveSig]
-        void SkewYShape(int nAngle, int dOX, int dOY);
+        void SkewYShape(double nAngle, double dOX, double dOY);
 
         /// <summary>
         /// Whatever the server reports in the sbyte result comes back as a plain value, and nothing
@@ -902,7 +901,7 @@ namespace TallaVia
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), PreserveSig,
          DispId(0x8af)]
-        void GetThirdAnchorPosY();
+        int GetThirdAnchorPosY();
 
         [PreserveSig, DispId(0x8b0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SetThirdAnchorPos(int rPntX, int rPntY);

@@ -151,13 +151,13 @@ namespace TallaVia
             string str);
 
         /// <summary>
-        /// The string is passed in by value, so nothing the control writes to it is seen by the
+        /// The string is passed by reference, so the text the control writes to it is seen by the
         /// caller.
         /// </summary>
         [DispId(2033)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] 
-            string strResult);
+            ref string strResult);
 
         [DispId(2034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -765,12 +765,12 @@ namespace TallaVia
         void SetEndArrowLength(int nLength);
 
         /// <summary>
-        /// Both coordinates are passed in by value, so the caller receives nothing back through
+        /// Both coordinates are passed by reference, so the caller receives the centre back through
         /// them.
         /// </summary>
         [DispId(2175)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetRotateCenter(double dCenterX, double dCenterY);
+        void GetRotateCenter(ref double dCenterX, ref double dCenterY);
 
         [DispId(2176)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -785,12 +785,11 @@ namespace TallaVia
         void SetW(int newW);
 
         /// <summary>
-        /// The height is a short, while SetW and SetDimensions take int. Heights above 32767 cannot
-        /// be passed through this member.
+        /// The height is an int, as in SetW and SetDimensions.
         /// </summary>
         [DispId(2179)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetH(short newH);
+        void SetH(int newH);
 
         [DispId(2180)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -813,12 +812,12 @@ namespace TallaVia
         void MoveCenterTo(int newCenterX, int newCenterY);
 
         /// <summary>
-        /// The two scale factors have different types. The X factor is a double, but the Y factor
-        /// is an int, so a fractional Y scale such as 0.5 cannot be expressed here.
+        /// Both scale factors are doubles, so a fractional Y scale such as 0.5 can be expressed
+        /// here.
         /// </summary>
         [DispId(2185)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetScale(double sx, int sy);
+        void SetScale(double sx, double sy);
 
         [DispId(2186)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -851,11 +850,11 @@ namespace TallaVia
         void SkewXShape(double nAngle, double dOX, double dOY);
 
         /// <summary>
-        /// The angle and origin are ints here, while SkewXShape takes doubles for the same roles.
+        /// The angle and origin are doubles here, as in SkewXShape.
         /// </summary>
         [DispId(2192)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SkewYShape(int nAngle, int dOX, int dOY);
+        void SkewYShape(double nAngle, double dOX, double dOY);
 
         [DispId(2193)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -1006,12 +1005,11 @@ namespace TallaVia
         int GetThirdAnchorPosX();
 
         /// <summary>
-        /// This member returns nothing, unlike GetThirdAnchorPosX, so the Y coordinate cannot be
-        /// read through it.
+        /// This member returns the Y coordinate, as GetThirdAnchorPosX returns the X coordinate.
         /// </summary>
         [DispId(2223)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetThirdAnchorPosY();
+        int GetThirdAnchorPosY();
 
         [DispId(2224)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -136,7 +136,7 @@ namespace TallaVia {
         
         [DispId(2033)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetCurrentEditText([System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] string strResult);
+        void GetCurrentEditText([System.Runtime.InteropServices.MarshalAs(UnmanagedType.BStr)] ref string strResult);
         
         [DispId(2034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -734,8 +734,8 @@ namespace TallaVia {
         [DispId(2175)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void GetRotateCenter(
-                        double dCenterX, 
-                        double dCenterY);
+                        ref double dCenterX, 
+                        ref double dCenterY);
         
         [DispId(2176)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -752,12 +752,11 @@ namespace TallaVia {
         void SetW(int newW);
         
         /// <summary>
-        /// Unlike SetW, which takes an int, the height goes across as a 16-bit short. Heights above
-        /// 32767 cannot be passed here; use SetDimensions for larger sizes.
+        /// Like SetW, the height goes across as an int.
         /// </summary>
         [DispId(2179)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void SetH(short newH);
+        void SetH(int newH);
         
         [DispId(2180)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -780,14 +779,14 @@ namespace TallaVia {
         void MoveCenterTo(int newCenterX, int newCenterY);
         
         /// <summary>
-        /// The x factor is a double but the y factor is an int. A fractional y scale such as 0.5
-        /// cannot be expressed through this member, so use ScaleShape or ScaleFromCenter for that.
+        /// Both factors are doubles, so a fractional y scale such as 0.5 can be expressed through
+        /// this member.
         /// </summary>
         [DispId(2185)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetScale(
                         double sx, 
-                        int sy);
+                        double sy);
         
         /// <summary>
         /// dX and dY are scale factors, and dOX and dOY are the fixed origin of the scaling. For
@@ -849,15 +848,14 @@ namespace TallaVia {
                         double dOY);
         
         /// <summary>
-        /// The angle and the origin here are ints, while SkewXShape takes doubles for the same
-        /// roles.
+        /// The angle and the origin here are doubles, as in SkewXShape.
         /// </summary>
         [DispId(2192)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SkewYShape(
-                        int nAngle, 
-                        int dOX, 
-                        int dOY);
+                        double nAngle, 
+                        double dOX, 
+                        double dOY);
         
         /// <summary>
         /// The flag returned reports whether the point at nIndex was offset. Check it rather than
@@ -1017,7 +1015,7 @@ namespace TallaVia {
         
         [DispId(2223)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void GetThirdAnchorPosY();
+        int GetThirdAnchorPosY();
         
         [DispId(2224)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

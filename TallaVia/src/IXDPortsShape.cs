@@ -118,11 +118,11 @@ namespace TallaVia {
         void SetObjectCaption([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string str);
         
         /// <summary>
-        /// The BSTR is passed by value, so nothing the server writes to it comes back in this
+        /// The BSTR is passed by reference, so what the server writes to it comes back in this
         /// managed argument.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2033)]
-        void GetCurrentEditText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strResult);
+        void GetCurrentEditText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strResult);
         
         [System.Runtime.InteropServices.DispIdAttribute(2034)]
         void SetCurrentEditText([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string str);
@@ -588,10 +588,11 @@ namespace TallaVia {
         void SetEndArrowLength(int nLength);
         
         /// <summary>
-        /// Both doubles are passed by value, so no values come back to the caller through them.
+        /// Both doubles are passed by reference, so the centre comes back to the caller through
+        /// them.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2175)]
-        void GetRotateCenter(double dCenterX, double dCenterY);
+        void GetRotateCenter(ref double dCenterX, ref double dCenterY);
         
         [System.Runtime.InteropServices.DispIdAttribute(2176)]
         void UpdateComp();
@@ -603,11 +604,10 @@ namespace TallaVia {
         void SetW(int newW);
         
         /// <summary>
-        /// The height is narrowed to a 16-bit short before the call. The caller must keep it within
-        /// the short range, -32768 to 32767.
+        /// The height is an int, as the width in SetW.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2179)]
-        void SetH(short newH);
+        void SetH(int newH);
         
         [System.Runtime.InteropServices.DispIdAttribute(2180)]
         void SetX(int newX);
@@ -625,11 +625,11 @@ namespace TallaVia {
         void MoveCenterTo(int newCenterX, int newCenterY);
         
         /// <summary>
-        /// The two scale factors are declared with different types, double and int. A fractional Y
-        /// factor is therefore truncated by the caller before it is sent.
+        /// Both scale factors are declared double, so a fractional Y factor is sent without
+        /// truncation.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2185)]
-        void SetScale(double sx, int sy);
+        void SetScale(double sx, double sy);
         
         [System.Runtime.InteropServices.DispIdAttribute(2186)]
         void ScaleShape(double dX, double dY, double dOX, double dOY);
@@ -655,11 +655,11 @@ namespace TallaVia {
         void SkewXShape(double nAngle, double dOX, double dOY);
         
         /// <summary>
-        /// All three arguments are ints, while SkewXShape takes doubles. Fractional angles and
-        /// origins must be rounded by the caller.
+        /// All three arguments are doubles, as in SkewXShape. Fractional angles and origins are
+        /// sent without rounding.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2192)]
-        void SkewYShape(int nAngle, int dOX, int dOY);
+        void SkewYShape(double nAngle, double dOX, double dOY);
         
         /// <summary>
         /// The one-byte result is the server's status for the point at nIndex. Range checking of
@@ -778,11 +778,10 @@ namespace TallaVia {
         int GetThirdAnchorPosX();
         
         /// <summary>
-        /// This getter returns nothing, unlike the other anchor Y getters, so no coordinate can be
-        /// read through it.
+        /// This getter returns the Y coordinate, like the other anchor Y getters.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2223)]
-        void GetThirdAnchorPosY();
+        int GetThirdAnchorPosY();
         
         [System.Runtime.InteropServices.DispIdAttribute(2224)]
         void SetThirdAnchorPos(int rPntX, int rPntY);

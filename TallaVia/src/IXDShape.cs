@@ -121,7 +121,7 @@ namespace TallaVia
         /// <summary>مقدار ویرایش فعلی را بر می گرداند</summary>
         /// <param name="strResult">مقدار ویرایش فعلی </param>
         [DispId(2033)]
-        void GetCurrentEditText([MarshalAs(UnmanagedType.BStr), In] string strResult);
+        void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] ref string strResult);
         /// <summary>تنظیم تکست ویرایش فعلی نماینده شی</summary>
         /// <param name="str">توصیف جدید را مشخص می کند</param>
         [DispId(2034)]
@@ -688,7 +688,7 @@ namespace TallaVia
         void SetEndArrowLength([In] int nLength);
         /// <summary>مقدار فعلی خاصیت محل شی برای چرخیدن را بر می گرداند</summary>
         [DispId(2175)]
-        void GetRotateCenter(double dCenterX, double dCenterY);
+        void GetRotateCenter(ref double dCenterX, ref double dCenterY);
         /// <summary>بروز رسانی مقادیر قطعه در دیتابیس نبایست جاری انجام می شود</summary>
         [DispId(2176)]
         void UpdateComp();
@@ -700,7 +700,7 @@ namespace TallaVia
         void SetW([In] int newW);
         /// <summary>مشخص نمودن ارتفاع جدید برای قطعه</summary>
         [DispId(2179)]
-        void SetH([In] short newH);
+        void SetH([In] int newH);
         /// <summary>مشخص نمودن موقعیت قطعه در محور ایکس</summary>
         [DispId(2180)]
         void SetX([In] int newX);
@@ -722,7 +722,7 @@ namespace TallaVia
         void MoveCenterTo([In] int newCenterX, [In] int newCenterY);
         /// <summary>تغییر مقداری از ابعاد قطعه</summary>
         [DispId(2185)]
-        void SetScale(double sx, [In] int sy);
+        void SetScale(double sx, [In] double sy);
         /// <summary>تغییر ابعاد و موقعیت شکل</summary>
         [DispId(2186)]
         void ScaleShape([In] double dX, [In] double dY, [In] double dOX, [In] double dOY);
@@ -761,7 +761,7 @@ namespace TallaVia
         /// <param name="dOX">محور شروع مایل شدن در محور ایکس</param>
         /// <param name="dOY">محور شروع مایل شدن در محور وای</param>
         [DispId(2192)]
-        void SkewYShape([In] int nAngle, [In] int dOX, [In] int dOY);
+        void SkewYShape([In] double nAngle, [In] double dOX, [In] double dOY);
         /// <summary>تغییر موقعیت نقطه توسط آفست مشخص شده</summary>
         [DispId(2193)]
         sbyte OffsetPoint([In] int nIndex, [In] int ptOffsetX, [In] int ptOffsetY);
@@ -923,11 +923,10 @@ namespace TallaVia
         [DispId(2222)]
         int GetThirdAnchorPosX();
         /// <summary>
-        /// This member is declared to return void, so a script gets no coordinate back from it
-        /// through this interface.
+        /// Returns the Y coordinate of the third anchor point.
         /// </summary>
         [DispId(2223)]
-        void GetThirdAnchorPosY();
+        int GetThirdAnchorPosY();
         /// <summary>
         /// Places the third anchor point at an absolute position.
         /// </summary>

@@ -144,7 +144,7 @@ namespace TallaVia
         public virtual extern void SetObjectCaption([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string str);
         [global::System.Runtime.InteropServices.DispIdAttribute(2033)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void GetCurrentEditText([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string strResult);
+        public virtual extern void GetCurrentEditText([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strResult);
         [global::System.Runtime.InteropServices.DispIdAttribute(2034)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void SetCurrentEditText([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string str);
@@ -616,7 +616,7 @@ namespace TallaVia
         public virtual extern void SetEndArrowLength(int nLength);
         [global::System.Runtime.InteropServices.DispIdAttribute(2175)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void GetRotateCenter(double dCenterX, double dCenterY);
+        public virtual extern void GetRotateCenter(ref double dCenterX, ref double dCenterY);
         [global::System.Runtime.InteropServices.DispIdAttribute(2176)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void UpdateComp();
@@ -627,12 +627,11 @@ namespace TallaVia
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void SetW(int newW);
         /// <summary>
-        /// SetH takes a short while SetW and SetDimensions take int, so a height passed here must
-        /// lie in -32768..32767. An unchecked cast wraps silently: 40000 becomes -25536.
+        /// SetH takes an int, as SetW and SetDimensions do.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2179)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void SetH(short newH);
+        public virtual extern void SetH(int newH);
         [global::System.Runtime.InteropServices.DispIdAttribute(2180)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void SetX(int newX);
@@ -649,12 +648,11 @@ namespace TallaVia
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void MoveCenterTo(int newCenterX, int newCenterY);
         /// <summary>
-        /// sx is a double but sy is an int. An explicit cast truncates toward zero, so a y factor
-        /// of 1.5 reaches the component as 1 and 0.5 as 0.
+        /// sx and sy are both doubles, so a y factor of 1.5 or 0.5 reaches the component unchanged.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2185)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void SetScale(double sx, int sy);
+        public virtual extern void SetScale(double sx, double sy);
         [global::System.Runtime.InteropServices.DispIdAttribute(2186)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void ScaleShape(double dX, double dY, double dOX, double dOY);
@@ -679,12 +677,12 @@ namespace TallaVia
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void SkewXShape(double nAngle, double dOX, double dOY);
         /// <summary>
-        /// SkewYShape takes ints where SkewXShape takes doubles. A fractional angle or origin loses
-        /// its fraction when cast for this call, e.g. 12.7 becomes 12.
+        /// SkewYShape takes doubles, as SkewXShape does, so a fractional angle or origin such as
+        /// 12.7 keeps its fraction.
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(2192)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void SkewYShape(int nAngle, int dOX, int dOY);
+        public virtual extern void SkewYShape(double nAngle, double dOX, double dOY);
         /// <summary>
         /// The sbyte result is the component's own status, returned unchanged. Nothing is thrown on
         /// failure, so the caller has to inspect it. The same holds for every Add, Put, Insert,
@@ -818,7 +816,7 @@ namespace TallaVia
         public virtual extern int GetThirdAnchorPosX();
         [global::System.Runtime.InteropServices.DispIdAttribute(2223)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
-        public virtual extern void GetThirdAnchorPosY();
+        public virtual extern int GetThirdAnchorPosY();
         [global::System.Runtime.InteropServices.DispIdAttribute(2224)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void SetThirdAnchorPos(int rPntX, int rPntY);

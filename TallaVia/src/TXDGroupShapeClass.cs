@@ -171,7 +171,7 @@ namespace TallaVia {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2033)]
-        public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] string strResult);
+        public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] ref string strResult);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2034)]
@@ -773,7 +773,7 @@ namespace TallaVia {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2175)]
-        public virtual extern void GetRotateCenter(double dCenterX, double dCenterY);
+        public virtual extern void GetRotateCenter(ref double dCenterX, ref double dCenterY);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2176)]
@@ -789,7 +789,7 @@ namespace TallaVia {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2179)]
-        public virtual extern void SetH(short newH);
+        public virtual extern void SetH(int newH);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2180)]
@@ -813,7 +813,7 @@ namespace TallaVia {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2185)]
-        public virtual extern void SetScale(double sx, int sy);
+        public virtual extern void SetScale(double sx, double sy);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2186)]
@@ -845,7 +845,7 @@ namespace TallaVia {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2192)]
-        public virtual extern void SkewYShape(int nAngle, int dOX, int dOY);
+        public virtual extern void SkewYShape(double nAngle, double dOX, double dOY);
         
         /// <summary>
         /// Returns an sbyte status rather than throwing, so a caller that ignores the result cannot
@@ -1003,7 +1003,7 @@ namespace TallaVia {
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2223)]
-        public virtual extern void GetThirdAnchorPosY();
+        public virtual extern int GetThirdAnchorPosY();
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2224)]

@@ -166,12 +166,12 @@ namespace TallaVia
 		public virtual extern void SetObjectCaption([MarshalAs(UnmanagedType.BStr)] string str);
 
 		/// <summary>
-		/// strResult is marshalled in only, as a BSTR, and nothing is copied back into the caller's
-		/// string.
+		/// strResult is marshalled in and out, as a BSTR, and the text is copied back into the
+		/// caller's string.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2033)]
-		public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] string strResult);
+		public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] ref string strResult);
 
 		[DispId(2034)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -792,12 +792,12 @@ namespace TallaVia
 		public virtual extern void SetEndArrowLength(int nLength);
 
 		/// <summary>
-		/// Both doubles are passed by value. This call cannot return the centre coordinates through
+		/// Both doubles are passed by reference. This call returns the centre coordinates through
 		/// these parameters.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2175)]
-		public virtual extern void GetRotateCenter(double dCenterX, double dCenterY);
+		public virtual extern void GetRotateCenter(ref double dCenterX, ref double dCenterY);
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2176)]
@@ -808,8 +808,7 @@ namespace TallaVia
 		public virtual extern void SetDimensions(int newW, int newH);
 
 		/// <summary>
-		/// SetW takes an int width, while SetH takes a short height. Heights above 32767 cannot be
-		/// passed to SetH, but SetDimensions accepts int for both.
+		/// SetW takes an int width and SetH an int height. SetDimensions accepts int for both.
 		/// </summary>
 		[DispId(2178)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -817,7 +816,7 @@ namespace TallaVia
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2179)]
-		public virtual extern void SetH(short newH);
+		public virtual extern void SetH(int newH);
 
 		[DispId(2180)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -840,12 +839,12 @@ namespace TallaVia
 		public virtual extern void MoveCenterTo(int newCenterX, int newCenterY);
 
 		/// <summary>
-		/// The scale factors have different types: sx is a double and sy is an int. A fractional
-		/// vertical factor such as 0.5 cannot be passed, and casting it to int would become 0.
+		/// Both scale factors are doubles, so a fractional vertical factor such as 0.5 can be
+		/// passed.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2185)]
-		public virtual extern void SetScale(double sx, int sy);
+		public virtual extern void SetScale(double sx, double sy);
 
 		/// <summary>
 		/// dX and dY are the scale factors. dOX and dOY are the fixed origin the scaling is taken
@@ -882,8 +881,7 @@ namespace TallaVia
 		public virtual extern void RotateFromCenter(int nAngle);
 
 		/// <summary>
-		/// SkewXShape takes doubles for the angle and origin, while SkewYShape takes ints.
-		/// Fractional values passed to SkewYShape must be rounded by the caller.
+		/// SkewXShape and SkewYShape take doubles for the angle and origin.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2191)]
@@ -891,7 +889,7 @@ namespace TallaVia
 
 		[DispId(2192)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		public virtual extern void SkewYShape(int nAngle, int dOX, int dOY);
+		public virtual extern void SkewYShape(double nAngle, double dOX, double dOY);
 
 		/// <summary>
 		/// nIndex selects one point from the point list. The sbyte result reports the outcome as a
@@ -1054,11 +1052,11 @@ namespace TallaVia
 		public virtual extern int GetThirdAnchorPosX();
 
 		/// <summary>
-		/// The declared return type is void, so this call gives the caller no Y value.
+		/// The declared return type is int, so this call gives the caller the Y value.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2223)]
-		public virtual extern void GetThirdAnchorPosY();
+		public virtual extern int GetThirdAnchorPosY();
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(2224)]

@@ -151,11 +151,11 @@ namespace TallaVia
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetObjectCaption([MarshalAs(UnmanagedType.BStr)] string str);
         /// <summary>
-        /// The string parameter is passed in by value.
+        /// The string parameter is passed by reference.
         /// </summary>
         [DispId(2033)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] string strResult);
+        public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] ref string strResult);
         [DispId(2034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetCurrentEditText([MarshalAs(UnmanagedType.BStr)] string str);
@@ -664,11 +664,11 @@ namespace TallaVia
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetEndArrowLength(int nLength);
         /// <summary>
-        /// The two centre coordinates are passed in by value as doubles.
+        /// The two centre coordinates are passed by reference as doubles.
         /// </summary>
         [DispId(2175)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetRotateCenter(double dCenterX, double dCenterY);
+        public virtual extern void GetRotateCenter(ref double dCenterX, ref double dCenterY);
         [DispId(2176)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void UpdateComp();
@@ -676,15 +676,14 @@ namespace TallaVia
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetDimensions(int newW, int newH);
         /// <summary>
-        /// SetW takes an int, while SetH takes a 16-bit short, so heights are limited to the short
-        /// range at this layer.
+        /// SetW and SetH both take an int.
         /// </summary>
         [DispId(2178)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetW(int newW);
         [DispId(2179)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetH(short newH);
+        public virtual extern void SetH(int newH);
         [DispId(2180)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetX(int newX);
@@ -701,11 +700,11 @@ namespace TallaVia
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void MoveCenterTo(int newCenterX, int newCenterY);
         /// <summary>
-        /// The X scale is a double, while the Y scale is an int.
+        /// The X and Y scales are both doubles.
         /// </summary>
         [DispId(2185)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SetScale(double sx, int sy);
+        public virtual extern void SetScale(double sx, double sy);
         [DispId(2186)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ScaleShape(double dX, double dY, double dOX, double dOY);
@@ -730,14 +729,14 @@ namespace TallaVia
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RotateFromCenter(int nAngle);
         /// <summary>
-        /// SkewXShape takes doubles, while SkewYShape takes ints for the same three roles.
+        /// SkewXShape and SkewYShape take doubles for the same three roles.
         /// </summary>
         [DispId(2191)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SkewXShape(double nAngle, double dOX, double dOY);
         [DispId(2192)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void SkewYShape(int nAngle, int dOX, int dOY);
+        public virtual extern void SkewYShape(double nAngle, double dOX, double dOY);
         /// <summary>
         /// The point at the given index is shifted by the offset. The sbyte result is the
         /// component's success flag, so check it because PreserveSig suppresses exceptions.
@@ -862,11 +861,11 @@ namespace TallaVia
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int GetThirdAnchorPosX();
         /// <summary>
-        /// This member's declared return type is void.
+        /// This member's declared return type is int.
         /// </summary>
         [DispId(2223)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetThirdAnchorPosY();
+        public virtual extern int GetThirdAnchorPosY();
         [DispId(2224)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetThirdAnchorPos(int rPntX, int rPntY);

@@ -145,12 +145,12 @@ namespace TallaVia
         public virtual extern void SetObjectCaption([MarshalAsAttribute(UnmanagedType.BStr)] string str);
         
         /// <summary>
-        /// The string is passed into the call by value. A BSTR parameter without ref gives the
-        /// caller nothing back, so the caller receives no edited text through this signature.
+        /// The string is passed into the call by reference, so the caller receives the edited text
+        /// through this signature.
         /// </summary>
         [DispIdAttribute(2033)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void GetCurrentEditText([MarshalAsAttribute(UnmanagedType.BStr)] string strResult);
+        public virtual extern void GetCurrentEditText([MarshalAsAttribute(UnmanagedType.BStr)] ref string strResult);
         
         [DispIdAttribute(2034)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -754,12 +754,12 @@ namespace TallaVia
         public virtual extern void SetEndArrowLength(int nLength);
         
         /// <summary>
-        /// Both coordinates are passed in by value, so nothing the component writes to them comes
+        /// Both coordinates are passed by reference, so what the component writes to them comes
         /// back to the caller through this signature.
         /// </summary>
         [DispIdAttribute(2175)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void GetRotateCenter(double dCenterX, double dCenterY);
+        public virtual extern void GetRotateCenter(ref double dCenterX, ref double dCenterY);
         
         [DispIdAttribute(2176)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -774,12 +774,11 @@ namespace TallaVia
         public virtual extern void SetW(int newW);
         
         /// <summary>
-        /// The height parameter is a 16-bit short, as declared, so a value above 32767 does not fit
-        /// without a cast. SetW and SetDimensions take full 32-bit ints.
+        /// The height parameter is a 32-bit int, as SetW and SetDimensions take.
         /// </summary>
         [DispIdAttribute(2179)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void SetH(short newH);
+        public virtual extern void SetH(int newH);
         
         [DispIdAttribute(2180)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -802,13 +801,11 @@ namespace TallaVia
         public virtual extern void MoveCenterTo(int newCenterX, int newCenterY);
         
         /// <summary>
-        /// The horizontal factor is a double and the vertical one an int, as declared. A caller
-        /// passing 1.5 for both gets 1.5 horizontally, but the second argument must be cast to int,
-        /// so 1.5 becomes 1.
+        /// Both factors are doubles. A caller passing 1.5 for both gets 1.5 in both directions.
         /// </summary>
         [DispIdAttribute(2185)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void SetScale(double sx, int sy);
+        public virtual extern void SetScale(double sx, double sy);
         
         [DispIdAttribute(2186)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -840,12 +837,12 @@ namespace TallaVia
         public virtual extern void SkewXShape(double nAngle, double dOX, double dOY);
         
         /// <summary>
-        /// Unlike SkewXShape, the angle and origin here are ints, so fractional angles or origins
-        /// are truncated by the caller's cast before the call.
+        /// As in SkewXShape, the angle and origin here are doubles, so fractional angles or origins
+        /// are sent unchanged.
         /// </summary>
         [DispIdAttribute(2192)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void SkewYShape(int nAngle, int dOX, int dOY);
+        public virtual extern void SkewYShape(double nAngle, double dOX, double dOY);
         
         /// <summary>
         /// Index-based point calls address the connector's point list. The flag result reports
@@ -1027,12 +1024,11 @@ namespace TallaVia
         public virtual extern int GetThirdAnchorPosX();
         
         /// <summary>
-        /// Declared with a void return, so this call yields no Y coordinate to the caller.
-        /// GetThirdAnchorPosX returns an int.
+        /// Returns the Y coordinate as an int, as GetThirdAnchorPosX returns the X coordinate.
         /// </summary>
         [DispIdAttribute(2223)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void GetThirdAnchorPosY();
+        public virtual extern int GetThirdAnchorPosY();
         
         [DispIdAttribute(2224)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

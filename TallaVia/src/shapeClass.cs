@@ -98,7 +98,7 @@ namespace TallaVia
         [DispId(0x7f0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetObjectCaption([MarshalAs(UnmanagedType.BStr)] string str);
         [DispId(0x7f1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] string strResult);
+        public virtual extern void GetCurrentEditText([MarshalAs(UnmanagedType.BStr)] ref string strResult);
         [DispId(0x7f2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentEditText([MarshalAs(UnmanagedType.BStr)] string str);
         [DispId(0x7f3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
@@ -426,11 +426,11 @@ namespace TallaVia
         [DispId(0x87e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetEndArrowLength(int nLength);
         /// <summary>
-        /// The two doubles are passed by value, so the native side cannot write a centre back
-        /// through them. The caller's variables keep whatever values they held before the call.
+        /// The two doubles are passed by reference, so the native side writes the centre back
+        /// through them into the caller's variables.
         /// </summary>
         [DispId(0x87f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void GetRotateCenter(double dCenterX, double dCenterY);
+        public virtual extern void GetRotateCenter(ref double dCenterX, ref double dCenterY);
         /// <summary>
         /// After property changes, call UpdateComp or UpdateControl so the shape is refreshed.
         /// Without it, the display can keep the old state until something else redraws it.
@@ -446,7 +446,7 @@ namespace TallaVia
         [DispId(0x882), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetW(int newW);
         [DispId(0x883), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void SetH(short newH);
+        public virtual extern void SetH(int newH);
         [DispId(0x884), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetX(int newX);
         [DispId(0x885), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -463,7 +463,7 @@ namespace TallaVia
         [DispId(0x888), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void MoveCenterTo(int newCenterX, int newCenterY);
         [DispId(0x889), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void SetScale(double sx, int sy);
+        public virtual extern void SetScale(double sx, double sy);
         /// <summary>
         /// Scale factors are doubles applied about the origin (dOX, dOY). For example, dX = 2 with
         /// the origin at the left edge doubles the width to the right. ScaleFromCenter uses the
@@ -490,7 +490,7 @@ namespace TallaVia
         [DispId(0x88f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SkewXShape(double nAngle, double dOX, double dOY);
         [DispId(0x890), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void SkewYShape(int nAngle, int dOX, int dOY);
+        public virtual extern void SkewYShape(double nAngle, double dOX, double dOY);
         /// <summary>
         /// Returns a flag byte that reports whether the point at nIndex was offset. Check it,
         /// because an index outside the point list does not throw here.
@@ -586,7 +586,7 @@ namespace TallaVia
         [DispId(0x8ae), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int GetThirdAnchorPosX();
         [DispId(0x8af), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void GetThirdAnchorPosY();
+        public virtual extern int GetThirdAnchorPosY();
         [DispId(0x8b0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetThirdAnchorPos(int rPntX, int rPntY);
         [DispId(0x8b1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
